@@ -1,0 +1,122 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDIx64
+{
+    /// <summary>Provides access to the Document object, which is the root of the object hierarchy of an EDI document.</summary>
+    public partial class ediDocument : CManagedStub {
+        private unsafe CInternalDocument* m_pInternalDocument;
+        private bool m_fChildDisposed;
+        // Eventing Delegates
+        public EventNotifyDelegate m_EventNotify;
+        public EventNotifyInfoDelegate m_EventNotifyInfo;
+        public ProgressNotifyDelegate m_ProgressNotify;
+        public DllNotifyInfoDelegate m_DllNotifyInfo;
+        public DirChangeNotifyDelegate m_DirChgNotify;
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private unsafe DocumentCursorTypeConstants getCursorType() { var xr = Module1.bfbp(m_pInternalDocument); GC.KeepAlive(this); return (DocumentCursorTypeConstants) xr; }
+        private unsafe void setCursorType(DocumentCursorTypeConstants nNewValue) { if (Module1.bfbq(m_pInternalDocument, (int) nNewValue) < 0) ThrowLastError(); }
+        private unsafe void setDllNotifyEnable([MarshalAs(UnmanagedType.U1)] bool bEnable) { if (Module1.bfhq(m_pInternalDocument, bEnable ? 1 : 0) < 0) ThrowLastError(); }
+        private unsafe int getInterconnectCount() { var xr = Module1.bfae(m_pInternalDocument); GC.KeepAlive(this); return (int) xr; }
+        private unsafe int getInterchangeCount() { var xr = Module1.bfaf(m_pInternalDocument); GC.KeepAlive(this); return (int) xr; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsX12() { var xr = Module1.bfgs(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsEdifact() { var xr = Module1.bfgt(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
+        #endregion
+        public unsafe ediDocument() {
+            bool X_Except = false;
+            try {
+                CInternalDocument* p0 = (CInternalDocument*) Module1.@new(768);
+                bool ret = false;
+                CInternalDocument* xrp;
+                try {
+                    if (p0 != null) { xrp = Module1.bffe(p0, m_iGchHandle); ret = true; } else { xrp = (CInternalDocument*) null; ret = true; }
+                }
+                finally { if (!ret) Module1.delete(p0, 768); }
+                m_pInternalDocument = xrp;
+                m_fChildDisposed = false;
+                X_Except = true;
+            }
+            finally { if (!X_Except) base.Dispose(true); }
+        }
+        private void DisposeChild() { if (!m_fChildDisposed) bzcp(); m_fChildDisposed = true; }
+        /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
+        /// <param name="pDocument">Variable to store the new document in.</param>
+        /// <param name="pNewDocument">New document object to assign.</param>
+        /// <returns>New document reference.</returns> 
+        public static ediDocument Set(ref ediDocument pDocument, ediDocument pNewDocument) { var old = pDocument; if (old != null) old.Dispose(); pDocument = pNewDocument; return pNewDocument; }
+        /// <summary>Gets the file size (in bytes) of the document.</summary>
+        public int FileSize { get { return getFileSize(); } }
+        /// <summary>Gets the specified property of the document.</summary>
+        [SpecialName] public object get_Property(DocumentPropertyIDConstants lProperty) { return getProperty(lProperty); }
+        /// <summary>Sets the specified property of the document.</summary>
+        [SpecialName] public void set_Property(DocumentPropertyIDConstants lProperty, object newValue) { setProperty(lProperty, newValue); }
+        /// <summary>Gets/sets options for the document.</summary>
+        [IndexerName("Option")] public short this[DocumentOptionIDConstants lOption] {
+            get { return getOption(lOption); }
+            set { setOption(lOption, value); }
+        }
+        /// <summary>Gets/sets the release indicator for the document.</summary>
+        public string ReleaseIndicator { get { return getReleaseIndicator(); } set { setReleaseIndicator(value); } }
+        /// <summary>Gets/sets the segment terminator for the document.</summary>
+        public string SegmentTerminator { get { return getSegmentTerminator(); } set { setSegmentTerminator(value); } }
+        /// <summary>Gets/sets the element terminator for the document.</summary>
+        public string ElementTerminator { get { return getElementTerminator(); } set { setElementTerminator(value); } }
+        /// <summary>Gets/sets the repeat separator for the document.</summary>
+        public string RepeatSeparator { get { return getRepeatSeparator(); } set { setRepeatSeparator(value); } }
+        /// <summary>Gets/sets the composite terminator for the document.</summary>
+        public string CompositeTerminator { get { return getCompositeTerminator(); } set { setCompositeTerminator(value); } }
+        /// <summary>Gets/sets the decimal notation for the document.</summary>
+        public string DecimalNotation { get { return getDecimalNotation(); } set { setDecimalNotation(value); } }
+        public DocumentCursorTypeConstants CursorType { get { return getCursorType(); } set { setCursorType(value); } }
+        public bool DllNotifyEnable { [return: MarshalAs(UnmanagedType.U1)]get { return getDllNotifyEnable(); } [param: MarshalAs(UnmanagedType.U1)]set { setDllNotifyEnable(value); } }
+        public int InterconnectCount { get { return getInterconnectCount(); } }
+        public int InterchangeCount { get { return getInterchangeCount(); } }
+        public bool IsX12 { [return: MarshalAs(UnmanagedType.U1)]get { return getIsX12(); } }
+        public bool IsEdifact { [return: MarshalAs(UnmanagedType.U1)]get { return getIsEdifact(); } }
+        public ediDataSegment FirstDataSegment { get { return getFirstDataSegment(); } }
+        public ediDataSegment NextDataSegment { get { return getNextDataSegment(); } }
+        public ediDataSegment ReadNextDataSegment { get { return getReadNextDataSegment(); } }
+        public ediInterchange FirstInterchange { get { return getFirstInterchange(); } }
+        public ediInterconnectMailbag FirstInterconnectMailbag { get { return getFirstInterconnectMailbag(); } }
+        /// <summary>Closes the document.</summary>
+        public unsafe int Close() { int xr = 0; if (0 <= Module1.bfba(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
+        /// <summary>Creates an empty document.</summary>
+        public unsafe int New() { int xr = 0; if (0 <= Module1.bfbb(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
+        public int New2() { return New(); }
+        /// <summary>Cancels the current document operation.</summary>
+        public unsafe int Cancel() { Module1.bfbr(m_pInternalDocument); GC.KeepAlive(this); return 1; }
+        /// <summary>Raised to report an error condition.</summary>
+        public event EventNotifyDelegate EventNotify {
+            add { m_EventNotify = Delegate.Combine(m_EventNotify, value) as EventNotifyDelegate; GC.KeepAlive(this); }
+            remove { m_EventNotify = Delegate.Remove(m_EventNotify, value) as EventNotifyDelegate; GC.KeepAlive(this); }
+        }
+        [SpecialName] public void raise_EventNotify(ediEventNotify pEventNotify) { if (null != m_EventNotify) m_EventNotify(pEventNotify); GC.KeepAlive(this); }
+        /// <summary>Raised to pass information to the application.</summary>
+        public event EventNotifyInfoDelegate EventNotifyInfo {
+            add { m_EventNotifyInfo = Delegate.Combine(m_EventNotifyInfo, value) as EventNotifyInfoDelegate; GC.KeepAlive(this); }
+            remove { m_EventNotifyInfo = Delegate.Remove(m_EventNotifyInfo, value) as EventNotifyInfoDelegate; GC.KeepAlive(this); }
+        }
+        [SpecialName] public void raise_EventNotifyInfo(ediEventNotifyInfo pEventNotifyInfo) { if (null != m_EventNotifyInfo) m_EventNotifyInfo(pEventNotifyInfo); GC.KeepAlive(this); }
+        /// <summary>Raised to report the progress of an operation.</summary>
+        public event ProgressNotifyDelegate ProgressNotify {
+            add { m_ProgressNotify = Delegate.Combine(m_ProgressNotify, value) as ProgressNotifyDelegate; GC.KeepAlive(this); }
+            remove { m_ProgressNotify = Delegate.Remove(m_ProgressNotify, value) as ProgressNotifyDelegate; GC.KeepAlive(this); }
+        }
+        [SpecialName] public void raise_ProgressNotify(ediProgressNotify pProgressNotify) { if (null != m_ProgressNotify) m_ProgressNotify(pProgressNotify); GC.KeepAlive(this); }
+        /// <summary>Raised to pass a DLL instruction to the application.</summary>
+        public event DllNotifyInfoDelegate DllNotifyInfo {
+            add { m_DllNotifyInfo = Delegate.Combine(m_DllNotifyInfo, value) as DllNotifyInfoDelegate; GC.KeepAlive(this); }
+            remove { m_DllNotifyInfo = Delegate.Remove(m_DllNotifyInfo, value) as DllNotifyInfoDelegate; GC.KeepAlive(this); }
+        }
+        [SpecialName] public void raise_DllNotifyInfo(ediDllNotifyInfo pDllNotify) { if (null != m_DllNotifyInfo) m_DllNotifyInfo(pDllNotify); GC.KeepAlive(this); }
+        /// <summary>Raised to report a directory change.</summary>
+        public event DirChangeNotifyDelegate DirChangeNotify {
+            add { m_DirChgNotify = Delegate.Combine(m_DirChgNotify, value) as DirChangeNotifyDelegate; GC.KeepAlive(this); }
+            remove { m_DirChgNotify = Delegate.Remove(m_DirChgNotify, value) as DirChangeNotifyDelegate; GC.KeepAlive(this); }
+        }
+        [SpecialName] public void raise_DirChangeNotify(ediDirChangeNotify pDllNotify) { if (null != m_DirChgNotify) m_DirChgNotify(pDllNotify); GC.KeepAlive(this); }
+        [HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) { if (A_0) { try { DisposeChild(); } finally { base.Dispose(true); } } else { try { bzcp(); } finally { base.Dispose(false); } } }
+    }
+}

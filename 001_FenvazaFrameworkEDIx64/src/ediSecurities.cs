@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+
+namespace Fenvaza.FrameworkEDIx64
+{
+    /// <summary>Provides access to the Securities object, which holds the security settings.</summary>   
+    public partial class ediSecurities : CManagedStub {
+        public ediSecurities() { }
+        /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
+        /// <param name="pSecurities">Variable to store the new security in.</param>
+        /// <param name="pNewSecurities">New security object to assign.</param>
+        /// <returns>New security reference.</returns>
+        public static ediSecurities Set(ref ediSecurities pSecurities, ediSecurities pNewSecurities) { var old = pSecurities; if (old != null) old.Dispose(); pSecurities = pNewSecurities; return pNewSecurities; }
+        /// <summary>Gets the count of items in the collection.</summary>
+        public int Count { get { return getCount(); } }
+        public CryptCSPTypeConstants ServiceProviderType { get { return getServiceProviderType(); } set { setServiceProviderType(value); } }
+        /// <summary>Gets/sets the default key container.</summary>
+        public string DefaultKeyContainer { get { return getDefaultKeyContainer(); } set { setDefaultKeyContainer(value); } }
+        /// <summary>Gets/sets the default provider name.</summary>
+        public string DefaultProviderName { get { return getDefaultProviderName(); } set { setDefaultProviderName(value); } }
+        /// <summary>Gets/sets the default certificate system store name.</summary>
+        public string DefaultCertSystemStoreName { get { return getDefaultCertSystemStoreName(); } set { setDefaultCertSystemStoreName(value); } }
+        /// <summary>Gets/sets the default certificate system store location.</summary>
+        public string DefaultCertSystemStoreLocation { get { return getDefaultCertSystemStoreLocation(); } set { setDefaultCertSystemStoreLocation(value); } }
+        /// <summary>Gets the specified property.</summary>
+        [SpecialName] public object get_Property(SecuritiesPropertyIDConstants lProperty) { return getProperty(lProperty); }
+        /// <summary>Sets the specified property.</summary>
+        [SpecialName] public void set_Property(SecuritiesPropertyIDConstants lProperty, object newValue) { setProperty(lProperty, newValue); }
+        /// <summary>Gets/sets options.</summary>
+        [IndexerName("Option")] public short this[SecuritiesOptionIDConstants lOption] {
+            get { return getOption(lOption); }
+            set { setOption(lOption, value); }
+        }
+    }
+}

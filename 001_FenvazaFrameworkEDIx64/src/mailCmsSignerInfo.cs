@@ -1,0 +1,57 @@
+using System;
+using Fenvaza.FrameworkEDIx64;
+
+namespace Fenvaza.FrameworkEDIx64
+{
+   public partial class mailCmsSignerInfo : CManagedStub
+   {
+      public mailCmsSignerInfo() : base()
+      {
+      }
+      public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pBody, mailCmsSignerInfo pNewBody)
+      {
+         mailCmsSignerInfo pDispBody = pBody;
+         if (null != pDispBody)
+            pDispBody.Dispose();
+
+         pBody = pNewBody;
+         return pNewBody;
+      }
+
+      public String Version
+      {
+         get
+         {
+            return this.getVersion();
+         }
+      }
+      public String Issuer
+      {
+         get
+         {
+            return this.getIssuer();
+         }
+      }
+      public String SerialNumber
+      {
+         get
+         {
+            return this.getSerialNumber();
+         }
+      }
+      public String HashAlgorithm
+      {
+         get
+         {
+            return this.getHashAlgorithm();
+         }
+      }
+      public String HashEncryptionAlgorithm
+      {
+         get
+         {
+            return this.getHashEncryptionAlgorithm();
+         }
+      }
+   }
+}

@@ -1,0 +1,40 @@
+using System;
+using Fenvaza.FrameworkEDIx64;
+
+namespace Fenvaza.FrameworkEDIx64
+{
+   public partial class mailParameter : CManagedStub
+   {
+      public mailParameter() : base()
+      {
+      }
+      public static mailParameter Set(ref mailParameter pParameter, mailParameter pNewParameter)
+      {
+         mailParameter pDispParameter = pParameter;
+         if (null != pDispParameter)
+            pDispParameter.Dispose();
+
+         pParameter = pNewParameter;
+         return pNewParameter;
+      }
+
+      public String Name
+      {
+         get
+         {
+            return this.getName();
+         }
+      }
+      public String Value
+      {
+         get
+         {
+            return this.getValue();
+         }
+         set
+         {
+            this.setValue(value);
+         }
+      }
+   }
+}

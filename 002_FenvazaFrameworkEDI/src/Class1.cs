@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.CompilerServices;
+namespace Fenvaza.FrameworkEDI
+{
+	public partial class mailMessages : CManagedStub
+	{
+		public mailMessages()
+		{
+		}
+		public override void Dispose()
+		{
+			base.Dispose(true, 1);
+			GC.SuppressFinalize(this);
+		}
+		public static mailMessages Set(ref mailMessages pMessages, mailMessages pNewMessages)
+		{
+			mailMessages mailMessages = pMessages;
+			if (null != mailMessages)
+			{
+				mailMessages.Dispose();
+			}
+			pMessages = pNewMessages;
+			return pNewMessages;
+		}
+		public unsafe int Count
+		{
+			get
+			{
+				int result = 0;
+				CTypeObjAccessible* pAccessibleObject = this.m_pAccessibleObject;
+				if (null != pAccessibleObject)
+				{
+					result = (int)NativeModule.GetLinkedCount((CTypeLinker*)((byte*)pAccessibleObject - 96 + 500));
+				}
+				return result;
+			}
+		}
+		public mailMessage GetMessageContent(int iMessageIndex)
+		{
+			return this.GetMessageByIndex(iMessageIndex);
+		}
+		~mailMessages()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+	public class mailParameter : CManagedStub
+	{
+		public mailParameter()
+		{
+		}
+		public override void Dispose()
+		{
+			base.Dispose(true, 1);
+			GC.SuppressFinalize(this);
+		}
+		public static mailParameter Set(ref mailParameter pParameter, mailParameter pNewParameter)
+		{
+			mailParameter mailParameter = pParameter;
+			if (null != mailParameter)
+			{
+				mailParameter.Dispose();
+			}
+			pParameter = pNewParameter;
+			return pNewParameter;
+		}
+		~mailParameter()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,141 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("D4E9061A-084F-11D3-994A-00C04F5F89B6")]
+  public class ediHttpCfg : CManagedStub
+  {
+    public ediHttpCfg()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediHttpCfg Set(ref ediHttpCfg pHttpCfg, ediHttpCfg pNewHttpCfg)
+    {
+      ediHttpCfg local = pHttpCfg;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pHttpCfg = pNewHttpCfg;
+
+      return pNewHttpCfg;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Object Settings"), Description("Expected SAP Communication Transaction Send Flags.")]
+    public unsafe int SendFlags
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr - 96 + 256);
+        }
+
+        return @int;
+      }
+      set
+      {
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr) && (Module1.ayn((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        {
+          (this).ThrowLastError();
+        }
+      }
+    }
+
+    [ComVisible(true), DispId(258), Category("EDI Object Settings"), Description("Expected SAP Communication Transaction Receive Flags.")]
+    public unsafe int ReceiveFlags
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr - 96 + 272);
+        }
+
+        return @int;
+      }
+      set
+      {
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr) && (Module1.ayr((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        {
+          (this).ThrowLastError();
+        }
+      }
+    }
+
+    [ComVisible(true), DispId(259), Category("EDI Object Settings"), Description("Process last processing response.")]
+    public unsafe bool EnableProcessResponse
+    {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get
+      {
+        bool flag;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr) && *(int*)((nint)ptr - 96 + 276) != 0)
+        {
+          flag = true;
+        }
+        else
+        {
+          flag = false;
+        }
+
+        return flag;
+      }
+      [param: MarshalAs(UnmanagedType.U1)]
+      set
+      {
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          *(int*)((nint)ptr - 96 + 276) = value ? 1 : 0;
+        }
+      }
+    }
+
+    [ComVisible(true), DispId(260), Category("Public Methods"), Description("Reset all parameters back to their default values.")]
+    public unsafe int Reset()
+    {
+      int num;
+      CTypeObjAccessible* ptr;
+      int @int = 0;
+      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+      if (!(0 == (nint)ptr))
+      {
+        if (Module1.ayg((CInternalHttpCfg*)((nint)ptr - 96)) >= 0)
+        {
+          @int = 1;
+        }
+        else
+        {
+          (this).ThrowLastError();
+        }
+      }
+
+      num = @int;
+      return num;
+    }
+
+    public void _ediHttpCfg()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("D4E90611-084F-11D3-994A-00C04F5F89B6")]
+  public class ediHttpHeader : CManagedStub
+  {
+    public ediHttpHeader()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediHttpHeader Set(ref ediHttpHeader pHttpHeader, ediHttpHeader pNewHttpHeader)
+    {
+      ediHttpHeader local = pHttpHeader;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pHttpHeader = pNewHttpHeader;
+
+      return pNewHttpHeader;
+    }
+
+    public void _ediHttpHeader()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

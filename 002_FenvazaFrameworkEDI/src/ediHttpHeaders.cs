@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("D4E90610-084F-11D3-994A-00C04F5F89B6")]
+  public class ediHttpHeaders : CManagedStub
+  {
+    public ediHttpHeaders()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediHttpHeaders Set(ref ediHttpHeaders pHttpHeaders, ediHttpHeaders pNewHttpHeaders)
+    {
+      ediHttpHeaders local = pHttpHeaders;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pHttpHeaders = pNewHttpHeaders;
+
+      return pNewHttpHeaders;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Object Settings"), Description("The number of headers within collection.")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = (int)Module1.ays((CInternalHttpHeaders*)((nint)ptr - 124));
+        }
+
+        return @int;
+      }
+    }
+
+    [ComVisible(true), DispId(258), Category("Public Methods"), Description("Remove all entries from the collection.")]
+    public unsafe int Clear()
+    {
+      int num;
+      CTypeObjAccessible* ptr;
+      int @int = 0;
+      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+      if (!(0 == (nint)ptr))
+      {
+        if (Module1.ayw((CInternalHttpHeaders*)((nint)ptr - 124)) >= 0)
+        {
+          @int = 1;
+        }
+        else
+        {
+          (this).ThrowLastError();
+        }
+      }
+
+      num = @int;
+      return num;
+    }
+
+    public void _ediHttpHeaders()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

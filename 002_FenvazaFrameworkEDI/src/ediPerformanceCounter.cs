@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("4967E16B-38AC-4651-B65F-6C596C74E677")]
+  public class ediPerformanceCounter : CManagedStub
+  {
+    public ediPerformanceCounter()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediPerformanceCounter Set(ref ediPerformanceCounter pPerformanceCounter, ediPerformanceCounter pNewPerformanceCounter)
+    {
+      ediPerformanceCounter local = pPerformanceCounter;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pPerformanceCounter = pNewPerformanceCounter;
+
+      return pNewPerformanceCounter;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("EDIFramework PCModule object instance count")]
+    public unsafe int Last
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 80);
+        }
+
+        return @int;
+      }
+    }
+
+    [ComVisible(true), DispId(258), Category("EDI Server Settings"), Description("EDIFramework PCModule object instance count")]
+    public unsafe int High
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 84);
+        }
+
+        return @int;
+      }
+    }
+
+    [ComVisible(true), DispId(259), Category("EDI Server Settings"), Description("EDIFramework PCModule object instance count")]
+    public unsafe int Low
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 88);
+        }
+
+        return @int;
+      }
+    }
+
+    [ComVisible(true), DispId(260), Category("EDI Server Settings"), Description("EDIFramework PCModule object instance count")]
+    public unsafe int Average
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 92);
+        }
+
+        return @int;
+      }
+    }
+
+    [ComVisible(true), DispId(261), Category("EDI Server Settings"), Description("EDIFramework PCModule object instance count")]
+    public unsafe int Frequency
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 96);
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediPerformanceCounter()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("3F4679DD-8577-4F2F-9434-2C144D093869")]
+  public class ediScmObjectVariables : CManagedStub
+  {
+    public ediScmObjectVariables()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediScmObjectVariables Set(ref ediScmObjectVariables pScmObjectVariables, ediScmObjectVariables pNewScmObjectVariables)
+    {
+      ediScmObjectVariables local = pScmObjectVariables;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pScmObjectVariables = pNewScmObjectVariables;
+
+      return pNewScmObjectVariables;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Object Settings"), Description("The number of semantic rules contained within")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = (int)Module1.bcc((CTypeCollNumArchiver*)((nint)ptr - 96));
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediScmObjectVariables()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

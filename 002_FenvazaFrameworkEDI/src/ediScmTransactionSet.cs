@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("3E060ED9-F1AB-46CB-B38C-4C3C4312C33F")]
+  public class ediScmTransactionSet : CManagedStub
+  {
+    public ediScmTransactionSet()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediScmTransactionSet Set(ref ediScmTransactionSet pScmTransactionSet, ediScmTransactionSet pNewScmTransactionSet)
+    {
+      ediScmTransactionSet local = pScmTransactionSet;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pScmTransactionSet = pNewScmTransactionSet;
+
+      return pNewScmTransactionSet;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("The number of semantic rules contained within")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr - 124 + 308);
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediScmTransactionSet()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("FF515292-AAF5-4BFD-B9C5-BAC628D149FD")]
+  public class ediScmValueLists : CManagedStub
+  {
+    public ediScmValueLists()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediScmValueLists Set(ref ediScmValueLists pScmValueLists, ediScmValueLists pNewScmValueLists)
+    {
+      ediScmValueLists local = pScmValueLists;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pScmValueLists = pNewScmValueLists;
+
+      return pNewScmValueLists;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Object Settings"), Description("The number of semantic rules contained within")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = (int)Module1.bcc((CTypeCollNumArchiver*)((nint)ptr - 96));
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediScmValueLists()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

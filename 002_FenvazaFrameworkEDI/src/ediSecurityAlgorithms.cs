@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("179B8134-3421-4653-8A66-3F7C81BD636A")]
+  public class ediSecurityAlgorithms : CManagedStub
+  {
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public ediSecurityAlgorithms()
+    {
+    }
+
+    public static ediSecurityAlgorithms Set(ref ediSecurityAlgorithms pSecurityAlgorithms, ediSecurityAlgorithms pNewSecurityAlgorithms)
+    {
+      ediSecurityAlgorithms local = pSecurityAlgorithms;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityAlgorithms = pNewSecurityAlgorithms;
+
+      return pNewSecurityAlgorithms;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("The number of semantic rules contained within")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 92);
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediSecurityAlgorithms()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

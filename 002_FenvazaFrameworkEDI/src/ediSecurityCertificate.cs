@@ -1,0 +1,82 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("63FB0082-D742-4EB8-AD1C-8AA5C8E090A6")]
+  public class ediSecurityCertificate : CManagedStub
+  {
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public ediSecurityCertificate()
+    {
+    }
+
+    public static ediSecurityCertificate Set(ref ediSecurityCertificate pSecurityCertificate, ediSecurityCertificate pNewSecurityCertificate)
+    {
+      ediSecurityCertificate local = pSecurityCertificate;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityCertificate = pNewSecurityCertificate;
+
+      return pNewSecurityCertificate;
+    }
+
+    [ComVisible(true), DispId(257), Category("Public Methods"), Description("Pre-Determination of proper Cryptographic Service Provider.")]
+    public unsafe int DetermineCSP()
+    {
+      CTypeObjAccessible* ptr;
+      int @int = 0;
+      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+      if (!(0 == (nint)ptr))
+      {
+        if (Module1.bhf((CSPCAPICertificate*)ptr) >= 0)
+        {
+          @int = 1;
+        }
+        else
+        {
+          (this).ThrowLastError();
+        }
+      }
+
+      return @int;
+    }
+
+    [ComVisible(true), DispId(258), Category("Public Methods"), Description("Resolve Cryptographic Service Provider - remove resoure tag")]
+    public unsafe int RemoveCSP()
+    {
+      CTypeObjAccessible* ptr;
+      int @int = 0;
+      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+      if (!(0 == (nint)ptr))
+      {
+        if (Module1.bgq((CSPCAPICertificate*)ptr) >= 0)
+        {
+          @int = 1;
+        }
+        else
+        {
+          (this).ThrowLastError();
+        }
+      }
+
+      return @int;
+    }
+
+    public void _ediSecurityCertificate()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

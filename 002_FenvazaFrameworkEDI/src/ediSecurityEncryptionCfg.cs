@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("6936386F-E479-41C9-93DF-30E168665A7D")]
+  public class ediSecurityEncryptionCfg : CManagedStub
+  {
+    public ediSecurityEncryptionCfg()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediSecurityEncryptionCfg Set(ref ediSecurityEncryptionCfg pSecurityEncryptionCfg, ediSecurityEncryptionCfg pNewSecurityEncryptionCfg)
+    {
+      ediSecurityEncryptionCfg local = pSecurityEncryptionCfg;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityEncryptionCfg = pNewSecurityEncryptionCfg;
+
+      return pNewSecurityEncryptionCfg;
+    }
+
+    public void _ediSecurityEncryptionCfg()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

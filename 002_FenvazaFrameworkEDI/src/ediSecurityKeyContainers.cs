@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("10422CFE-E77C-438E-8782-536557928733")]
+  public class ediSecurityKeyContainers : CManagedStub
+  {
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public ediSecurityKeyContainers()
+    {
+    }
+
+    public static ediSecurityKeyContainers Set(ref ediSecurityKeyContainers pSecurityKeyContainers, ediSecurityKeyContainers pNewSecurityKeyContainers)
+    {
+      ediSecurityKeyContainers local = pSecurityKeyContainers;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityKeyContainers = pNewSecurityKeyContainers;
+
+      return pNewSecurityKeyContainers;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("Number of certificate store locations")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 92);
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediSecurityKeyContainers()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("4BCBCFA3-FF5D-437E-BCD9-7B8D25F8A310")]
+  public class ediSecurityServiceProvider : CManagedStub
+  {
+    public ediSecurityServiceProvider()
+    {
+    }
+
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public static ediSecurityServiceProvider Set(ref ediSecurityServiceProvider pSecurityServiceProvider, ediSecurityServiceProvider pNewSecurityServiceProvider)
+    {
+      ediSecurityServiceProvider local = pSecurityServiceProvider;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityServiceProvider = pNewSecurityServiceProvider;
+
+      return pNewSecurityServiceProvider;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("Type of cryptographic service provider")]
+    public unsafe CryptCSPTypeConstants ServiceProviderType
+    {
+      get
+      {
+        int num = -1;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          num = Module1.bje((CSPCAPISvcProvider*)ptr);
+        }
+
+        return (CryptCSPTypeConstants)num;
+      }
+    }
+
+    public void _ediSecurityServiceProvider()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace Fenvaza.FrameworkEDI
+{
+  [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("0E15E557-28B8-4BF2-8F99-AD02827F03F0")]
+  public class ediSecurityServiceProviders : CManagedStub
+  {
+    public override void Dispose()
+    {
+      base.Dispose(true, 1);
+
+      GC.SuppressFinalize(this);
+    }
+
+    public ediSecurityServiceProviders()
+    {
+    }
+
+    public static ediSecurityServiceProviders Set(ref ediSecurityServiceProviders pSecurityServiceProviders, ediSecurityServiceProviders pNewSecurityServiceProviders)
+    {
+      ediSecurityServiceProviders local = pSecurityServiceProviders;
+      if (null != local)
+      {
+        local.Dispose();
+      }
+      pSecurityServiceProviders = pNewSecurityServiceProviders;
+
+      return pNewSecurityServiceProviders;
+    }
+
+    [ComVisible(true), DispId(257), Category("EDI Server Settings"), Description("Number of certificate store locations")]
+    public unsafe int Count
+    {
+      get
+      {
+        int @int = 0;
+        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        if (!(0 == (nint)ptr))
+        {
+          @int = *(int*)((nint)ptr + 96);
+        }
+
+        return @int;
+      }
+    }
+
+    public void _ediSecurityServiceProviders()
+    {
+      GC.SuppressFinalize(this);
+
+      base.Finalize();
+    }
+  }
+}

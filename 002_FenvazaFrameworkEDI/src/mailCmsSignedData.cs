@@ -1,0 +1,33 @@
+using System;
+using System.Security.Permissions;
+
+namespace Fenvaza.FrameworkEDI
+{
+    //--------------------------------------------------------------------
+    // COM type CTypeBodyMimeCmsSigned
+    //--------------------------------------------------------------------
+    public class mailCmsSignedData : CManagedStub
+    {
+        //----------------------------------------------------------------
+        // COM Constructor:
+        //----------------------------------------------------------------
+        // None
+        public override void Dispose()
+        {
+            Dispose(true, 1);
+            GC.SuppressFinalize(this);
+        }
+
+        //----------------------------------------------------------------
+        public static mailCmsSignedData Set(ref mailCmsSignedData pBody, mailCmsSignedData pNewBody)
+        {
+            mailCmsSignedData pTemp = pBody;
+            if (null != pTemp)
+            {
+                pTemp.Dispose();
+            }
+            pBody=pNewBody;
+            return pNewBody;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Fenvaza.FrameworkEDI;
+
+namespace Fenvaza.FrameworkEDI
+{
+    public class mailCmsSignerInfo : CManagedStub
+    {
+        public mailCmsSignerInfo()
+            : base()
+        { }
+
+        public override void Dispose()
+        {
+            Dispose(true, 1);
+            GC.SuppressFinalize(this);
+        }
+
+        public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pBody, mailCmsSignerInfo pNewBody)
+        {
+            mailCmsSignerInfo tmp = pBody;
+            if (null != tmp)
+                tmp.Dispose();
+            pBody = pNewBody;
+            return pNewBody;
+        }
+    }
+}
