@@ -567,4 +567,10 @@ namespace Fenvaza.FrameworkEDIx64
         OptSchemas_UseBuiltInCtrlSegs,
         OptSchemas_IncludeText
     }
+
+    public enum SchemasPropertyIDConstants
+    {
+        PropSchemas_SuppressedErrors = 1,
+        PropSchemas_ForcedErrors = 0
+    }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
@@ -23,6 +24,36 @@ namespace Fenvaza.FrameworkEDIx64
         private unsafe int getInterchangeCount() { var xr = Module1.bfaf(m_pInternalDocument); GC.KeepAlive(this); return (int) xr; }
         [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsX12() { var xr = Module1.bfgs(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
         [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsEdifact() { var xr = Module1.bfgt(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getDllNotifyEnable() { var xr = Module1.bfhp(m_pInternalDocument) > 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
+        private unsafe void bzcp() { Module1.delete(m_pInternalDocument, 768); m_pInternalDocument = null; }
+        private readonly Dictionary<DocumentPropertyIDConstants, object> m_aProperty = new Dictionary<DocumentPropertyIDConstants, object>();
+        private readonly Dictionary<DocumentOptionIDConstants, short> m_aOption = new Dictionary<DocumentOptionIDConstants, short>();
+        private string m_sReleaseIndicator = "", m_sSegmentTerminator = "", m_sElementTerminator = "", m_sRepeatSeparator = "", m_sCompositeTerminator = "", m_sDecimalNotation = "";
+        private unsafe ControlAgencyIDConstants getControlAgency() { var xr = Module1.bfgq(m_pInternalDocument); GC.KeepAlive(this); return (ControlAgencyIDConstants) xr; }
+        private unsafe void setControlAgency(int nNewValue) { if (Module1.bfgr(m_pInternalDocument, nNewValue) < 0) ThrowLastError(); }
+        private object getProperty(DocumentPropertyIDConstants lProperty) { if (lProperty == DocumentPropertyIDConstants.Property_CursorType) return getCursorType(); if (lProperty == DocumentPropertyIDConstants.Property_ControlAgency) return getControlAgency(); m_aProperty.TryGetValue(lProperty, out var xr); return xr; }
+        private void setProperty(DocumentPropertyIDConstants lProperty, object newValue) { if (lProperty == DocumentPropertyIDConstants.Property_CursorType) setCursorType((DocumentCursorTypeConstants) Convert.ToInt32(newValue)); else if (lProperty == DocumentPropertyIDConstants.Property_ControlAgency) setControlAgency(Convert.ToInt32(newValue)); else m_aProperty[lProperty] = newValue; }
+        private short getOption(DocumentOptionIDConstants lOption) { m_aOption.TryGetValue(lOption, out var xr); return xr; }
+        private void setOption(DocumentOptionIDConstants lOption, short nNewValue) { m_aOption[lOption] = nNewValue; }
+        private string getReleaseIndicator() { return m_sReleaseIndicator; }
+        private void setReleaseIndicator(string sNewValue) { m_sReleaseIndicator = sNewValue; }
+        private string getSegmentTerminator() { return m_sSegmentTerminator; }
+        private void setSegmentTerminator(string sNewValue) { m_sSegmentTerminator = sNewValue; }
+        private string getElementTerminator() { return m_sElementTerminator; }
+        private void setElementTerminator(string sNewValue) { m_sElementTerminator = sNewValue; }
+        private string getRepeatSeparator() { return m_sRepeatSeparator; }
+        private void setRepeatSeparator(string sNewValue) { m_sRepeatSeparator = sNewValue; }
+        private string getCompositeTerminator() { return m_sCompositeTerminator; }
+        private void setCompositeTerminator(string sNewValue) { m_sCompositeTerminator = sNewValue; }
+        private string getDecimalNotation() { return m_sDecimalNotation; }
+        private void setDecimalNotation(string sNewValue) { m_sDecimalNotation = sNewValue; }
+        // No member of this surface loads content into a document.
+        private int getFileSize() { return 0; }
+        private ediInterchange getFirstInterchange() { return null; }
+        private ediInterconnectMailbag getFirstInterconnectMailbag() { return null; }
+        private ediDataSegment getFirstDataSegment() { return null; }
+        private ediDataSegment getNextDataSegment() { return null; }
+        private ediDataSegment getReadNextDataSegment() { return null; }
         #endregion
         public unsafe ediDocument() {
             bool X_Except = false;

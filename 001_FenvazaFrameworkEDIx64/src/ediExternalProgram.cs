@@ -2,6 +2,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the ExternalProgram object.</summary>
     public partial class ediExternalProgram : CManagedStub {   
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private string getProgramID() { return ""; }
+        #endregion
         public ediExternalProgram() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pExternalProgram">Variable to store the new external program in.</param>

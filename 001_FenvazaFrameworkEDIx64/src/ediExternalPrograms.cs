@@ -2,6 +2,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the ExternalPrograms object, which is a container for external program objects.</summary>
     public partial class ediExternalPrograms : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        #endregion
         public ediExternalPrograms() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pExternalPrograms">Variable to store the new external programs in.</param>

@@ -2,6 +2,10 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediFiles : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        private string getPath() { return ""; }
+        #endregion
         // Constructor, Destructor and Setter
 
         bool m_fChildDisposed = false;

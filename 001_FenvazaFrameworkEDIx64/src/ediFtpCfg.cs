@@ -2,6 +2,11 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediFtpCfg : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private bool m_fEnablePassive;
+        private bool getEnablePassive() { return m_fEnablePassive; }
+        private void setEnablePassive(bool fNewValue) { m_fEnablePassive = fNewValue; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediFtpCfg()

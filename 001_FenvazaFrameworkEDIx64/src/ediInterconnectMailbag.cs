@@ -2,6 +2,12 @@ namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the InterconnectMailbag object, which groups/batches Interconnect Segment Envelopes.</summary>
     public partial class ediInterconnectMailbag : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getHandle() { return m_iHandle; }
+        // Only loading a document fills a mailbag.
+        private int getCount() { return 0; }
+        private ediInterchange getFirstInterchange() { return null; }
+        #endregion
         public ediInterconnectMailbag() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pInterconnectMailbag">Variable to store the new interconnect mailbag in.</param>

@@ -2,6 +2,14 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediPerformanceCounter : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getLast() { return 0; }
+        private int getHigh() { return 0; }
+        private int getLow() { return 0; }
+        private int getAverage() { return 0; }
+        private int getFrequency() { return 0; }
+        private string getDescription() { return ""; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediPerformanceCounter()

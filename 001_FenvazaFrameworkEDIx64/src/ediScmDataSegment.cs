@@ -2,6 +2,33 @@ namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the ScmDataSegment object, which is a data segment with information from the standard-definition files.</summary>
     public partial class ediScmDataSegment : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private string m_sDescription = "";
+        private string m_sRequirement = "";
+        private string m_sUserRequirement = "";
+        private string getDescription() { return m_sDescription; }
+        private void setDescription(string sNewValue) { m_sDescription = sNewValue; }
+        private string getRequirement() { return m_sRequirement; }
+        private void setRequirement(string sNewValue) { m_sRequirement = sNewValue; }
+        private string getUserRequirement() { return m_sUserRequirement; }
+        private void setUserRequirement(string sNewValue) { m_sUserRequirement = sNewValue; }
+        // Only reading the standard-definition files would produce these.
+        private int getCount() { return 0; }
+        private int getLoopLevel() { return 0; }
+        private int getArea() { return 0; }
+        private int getPosition() { return 0; }
+        private int getSequence() { return 0; }
+        private int getMaximumLoopRepeat() { return 0; }
+        private int getOrdinalNumber() { return 0; }
+        private int getMaximumUse() { return 0; }
+        private string getID() { return ""; }
+        private string getLoopSection() { return ""; }
+        private string getTransactionSetId() { return ""; }
+        private string getMessageId() { return ""; }
+        private string getLoopTag() { return ""; }
+        private string getLoopId() { return ""; }
+        private string getReference() { return ""; }
+        #endregion
         #region Handcrafted - Property Set
         private void setMaximumUse(int nNewValue) {}
         #endregion

@@ -2,6 +2,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediScmSemanticRule : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private string getDescription() { return ""; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmSemanticRule()

@@ -2,6 +2,13 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediScmValueList : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getValueCount() { return 0; }
+        private int getRegExpCount() { return 0; }
+        private string getName() { return ""; }
+        private string getValue(int lIndex) { return null; }
+        private string getRegularExpression(int lIndex) { return null; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmValueList()

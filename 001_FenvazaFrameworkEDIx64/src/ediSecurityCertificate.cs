@@ -2,6 +2,25 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediSecurityCertificate : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private string m_sPrivateKeyFile = "";
+        private string getPrivateKeyFile() { return m_sPrivateKeyFile; }
+        private void setPrivateKeyFile(string sNewValue) { m_sPrivateKeyFile = sNewValue; }
+        // Only importing a certificate would produce these.
+        private string getSubjectNames() { return ""; }
+        private string getIssuerNames() { return ""; }
+        private string getSubjectName() { return ""; }
+        private string getIssuerName() { return ""; }
+        private string getSerialNumber() { return ""; }
+        private string getVersion() { return ""; }
+        private string getCspKeyContainer() { return ""; }
+        private string getCspServiceProvider() { return ""; }
+        private string getSignatureAlgorithmOID() { return ""; }
+        private System.DateTime getValidTo() { return System.DateTime.MinValue; }
+        private System.DateTime getValidFrom() { return System.DateTime.MinValue; }
+        private CryptCSPTypeConstants getCspProviderType() { return default; }
+        private CspContainerKeyTypeIDConstants getCspPublicKeyType() { return default; }
+        #endregion
         // Constructor, Destructor and Setter
 
         bool m_fChildDisposed = false;

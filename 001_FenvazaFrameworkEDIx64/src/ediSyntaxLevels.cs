@@ -2,6 +2,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the SyntaxLevels object.</summary>            
     public partial class ediSyntaxLevels : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        #endregion
         public ediSyntaxLevels() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pSyntaxLevels">Variable to store the new syntax level in.</param>

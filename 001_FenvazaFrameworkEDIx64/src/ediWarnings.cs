@@ -1,10 +1,24 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Collections.Generic;
 
 namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the Warnings object, which is a container for warnings.</summary>
     public partial class ediWarnings : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private readonly Dictionary<WarningsPropertyIDConstants, object> m_aProperty = new Dictionary<WarningsPropertyIDConstants, object>();
+        private readonly Dictionary<WarningsOptionIDConstants, short> m_aOption = new Dictionary<WarningsOptionIDConstants, short>();
+        private object getProperty(WarningsPropertyIDConstants lProperty) { m_aProperty.TryGetValue(lProperty, out var xr); return xr; }
+        private void setProperty(WarningsPropertyIDConstants lProperty, object newValue) { m_aProperty[lProperty] = newValue; }
+        private short getOption(WarningsOptionIDConstants lOption) { m_aOption.TryGetValue(lOption, out var xr); return xr; }
+        private void setOption(WarningsOptionIDConstants lOption, short nNewValue) { m_aOption[lOption] = nNewValue; }
+        private int getLastErrorCode() { return Module1.s_iLastErrorCode; }
+        private string getLastErrorDescription() { return Module1.s_sLastErrorDescription ?? ""; }
+        // Only verifying a document would produce warnings.
+        private int getCount() { return 0; }
+        private ediWarning getWarning(int lIndex) { return null; }
+        #endregion
         public ediWarnings() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pWarnings">Variable to store the new warning in.</param>

@@ -5,6 +5,12 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailBody : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private string m_sText = "";
+      private string getText() { return m_sText; }
+      private void setText(string sNewValue) { m_sText = sNewValue; }
+      private Int32 getLength() { return (m_sText ?? "").Length; }
+      #endregion
       public mailBody() : base()
       {
       }

@@ -5,6 +5,13 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailCmsSignerInfo : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private String getVersion() { return ""; }
+      private String getIssuer() { return ""; }
+      private String getSerialNumber() { return ""; }
+      private String getHashAlgorithm() { return ""; }
+      private String getHashEncryptionAlgorithm() { return ""; }
+      #endregion
       public mailCmsSignerInfo() : base()
       {
       }

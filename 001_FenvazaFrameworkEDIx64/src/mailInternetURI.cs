@@ -5,6 +5,22 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailInternetURI : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private String m_sValue = "";
+      private String getName() { return ""; }
+      private String getValue() { return m_sValue; }
+      private void setValue(String sNewValue) { m_sValue = sNewValue ?? ""; }
+      private Uri getUri() { Uri.TryCreate(m_sValue, UriKind.Absolute, out var xr); return xr; }
+      private String getSchemeName() { return getUri()?.Scheme ?? ""; }
+      private String getHostName() { return getUri()?.Host ?? ""; }
+      private Int32 getPort() { return getUri()?.Port ?? 0; }
+      private String getUserInfo() { return getUri()?.UserInfo ?? ""; }
+      private String getUrlPath() { return getUri()?.AbsolutePath ?? ""; }
+      private String getQuery() { return getUri()?.Query.TrimStart('?') ?? ""; }
+      private String getFragment() { return getUri()?.Fragment.TrimStart('#') ?? ""; }
+      // WinINet INTERNET_SCHEME numbers.
+      private Int32 getSchemeType() { switch (getSchemeName()) { case "ftp": return 1; case "http": return 3; case "https": return 4; case "file": return 5; case "mailto": return 7; default: return -1; } }
+      #endregion
       public mailInternetURI() : base()
       {
       }

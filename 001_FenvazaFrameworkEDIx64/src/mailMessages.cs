@@ -5,6 +5,12 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailMessages : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      // Only reading a multipart message would produce these.
+      private Int32 getCount() { return 0; }
+      private String getBoundary() { return ""; }
+      private mailMessage GetMessageByIndex(Int32 iMessageIndex) { return null; }
+      #endregion
       public mailMessages() : base()
       {
       }

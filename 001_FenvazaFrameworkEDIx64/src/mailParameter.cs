@@ -5,6 +5,12 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailParameter : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private string m_sValue = "";
+      private string getValue() { return m_sValue; }
+      private void setValue(string sNewValue) { m_sValue = sNewValue; }
+      private string getName() { return ""; }
+      #endregion
       public mailParameter() : base()
       {
       }

@@ -5,6 +5,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailParameters : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private Int32 getCount() { return 0; }
+      #endregion
       public mailParameters() : base()
       {
       }

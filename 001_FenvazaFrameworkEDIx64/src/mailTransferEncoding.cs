@@ -5,6 +5,14 @@ namespace Fenvaza.FrameworkEDIx64
 {
    public partial class mailTransferEncoding : CManagedStub
    {
+      #region Handcrafted - Property Get/Set To Support This Classes Properties
+      private string m_sValue = "";
+      private string getValue() { return m_sValue; }
+      private void setValue(string sNewValue) { m_sValue = sNewValue; }
+      private String getName() { return "Content-Transfer-Encoding"; }
+      private String getMechanismName() { return getValue(); }
+      private void setMechanismName(String sNewValue) { setValue(sNewValue); }
+      #endregion
       public mailTransferEncoding() : base()
       {
       }

@@ -2,6 +2,11 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediScmTransactionSet : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        private string getTransactionSetId() { return ""; }
+        private string getMessageId() { return getTransactionSetId(); }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmTransactionSet()
@@ -49,6 +54,9 @@ namespace Fenvaza.FrameworkEDIx64
 
     public partial class ediScmObjectVariables : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmObjectVariables()
@@ -81,6 +89,9 @@ namespace Fenvaza.FrameworkEDIx64
 
     public partial class ediScmValueLists : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmValueLists()

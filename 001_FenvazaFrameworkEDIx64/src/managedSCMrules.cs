@@ -2,6 +2,9 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediScmSemanticRules : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmSemanticRules()
@@ -33,6 +36,11 @@ namespace Fenvaza.FrameworkEDIx64
     }
     public partial class ediScmObjectVariable : CManagedStub
     {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private int getCount() { return 0; }
+        private string getValue() { return ""; }
+        private string getLocation() { return ""; }
+        #endregion
         // Constructor, Destructor and Setter
 
         public ediScmObjectVariable()

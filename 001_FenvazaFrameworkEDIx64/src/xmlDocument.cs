@@ -1,9 +1,19 @@
 using System.Runtime.CompilerServices;
+using System.Collections.Generic;
 
 namespace Fenvaza.FrameworkEDIx64
 {
     /// <summary>Provides access to the XML Document object.</summary>
     public partial class xmlDocument : CManagedStub {
+        #region Handcrafted - Property Get/Set To Support This Classes Properties
+        private readonly Dictionary<XmlDocumentPropertyIDConstants, object> m_aProperty = new Dictionary<XmlDocumentPropertyIDConstants, object>();
+        private readonly Dictionary<XmlDocumentOptionIDConstants, short> m_aOption = new Dictionary<XmlDocumentOptionIDConstants, short>();
+        private object getProperty(XmlDocumentPropertyIDConstants lProperty) { m_aProperty.TryGetValue(lProperty, out var xr); return xr; }
+        private void setProperty(XmlDocumentPropertyIDConstants lProperty, object newValue) { m_aProperty[lProperty] = newValue; }
+        private short getOption(XmlDocumentOptionIDConstants lOption) { m_aOption.TryGetValue(lOption, out var xr); return xr; }
+        private void setOption(XmlDocumentOptionIDConstants lOption, short nNewValue) { m_aOption[lOption] = nNewValue; }
+        private int getFileSize() { return 0; }
+        #endregion
         public xmlDocument() { }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pXmlDocument">Variable to store the new xml document in.</param>

@@ -1,4 +1,4 @@
-namespace Fenvaza.FrameworkEDI
+namespace Fenvaza.FrameworkEDIx64
 {
     public enum SecuredEntityTypeConstants
     {

@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using Fenvaza.FrameworkEDI;
 
-namespace Fenvaza.FrameworkEDI
+namespace Fenvaza.FrameworkEDIx64
 {
     public class ediWarning : CManagedStub
     {
