@@ -76,7 +76,7 @@ namespace Fenvaza.FrameworkEDIx64
         /// <param name="pDocument">Variable to store the new document in.</param>
         /// <param name="pNewDocument">New document object to assign.</param>
         /// <returns>New document reference.</returns> 
-        public static ediDocument Set(ref ediDocument pDocument, ediDocument pNewDocument) { var old = pDocument; if (old != null) old.Dispose(); pDocument = pNewDocument; return pNewDocument; }
+        public static ediDocument Set(ref ediDocument pDocument, ediDocument pNewDocument) { var old = pDocument; if (old != null && old != pNewDocument) old.Dispose(); pDocument = pNewDocument; return pNewDocument; }
         /// <summary>Gets the file size (in bytes) of the document.</summary>
         public int FileSize { get { return getFileSize(); } }
         /// <summary>Gets the specified property of the document.</summary>

@@ -49,7 +49,7 @@ namespace Fenvaza.FrameworkEDI
         public static ediDocument Set(ref ediDocument pDocument, ediDocument pNewDocument)
         {
             ediDocument pTemp = pDocument;
-            if (null != pTemp)
+            if (null != pTemp && pTemp != pNewDocument)
             {
                 pTemp.Dispose();
             }

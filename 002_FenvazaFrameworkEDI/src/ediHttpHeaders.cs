@@ -74,7 +74,7 @@ namespace Fenvaza.FrameworkEDI
     {
       GC.SuppressFinalize(this);
 
-      base.Finalize();
+      Dispose(false);
     }
   }
 }

@@ -7,18 +7,18 @@ namespace Fenvaza.FrameworkEDI
   [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("D4E9061C-084F-11D3-994A-00C04F5F89B6")]
   public class ediMapiCfg : CManagedStub
   {
-    private ediMapiCfg()
+    public ediMapiCfg()
     {
     }
 
-    private new void Dispose()
+    public override void Dispose()
     {
       base.Dispose(true, 1);
 
       GC.SuppressFinalize(this);
     }
 
-    private static ediMapiCfg Set(ref ediMapiCfg pMapiCfg, ediMapiCfg pNewMapiCfg)
+    public static ediMapiCfg Set(ref ediMapiCfg pMapiCfg, ediMapiCfg pNewMapiCfg)
     {
       ediMapiCfg local = pMapiCfg;
       if (null != local)
@@ -31,7 +31,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(257), Category("EDI Object Settings"), Description("Type of address to be used MAPI_SENDER = 0 (application), MAPI_ORIG = 1 (user associated).")]
-    private unsafe MapiAddressTypeConstants AddressType
+    public unsafe MapiAddressTypeConstants AddressType
     {
       get
       {
@@ -55,7 +55,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(258), Category("EDI Object Settings"), Description("Enable MAPI dialog to allow other users.")]
-    private unsafe bool EnableAllowOthers
+    public unsafe bool EnableAllowOthers
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -85,7 +85,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(259), Category("EDI Object Settings"), Description("Enable MAPI dialog to support explicit Profiles.")]
-    private unsafe bool EnableExpicitProfile
+    public unsafe bool EnableExpicitProfile
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -115,7 +115,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(260), Category("EDI Object Settings"), Description("Enable MAPI to force downloads.")]
-    private unsafe bool EnableForceDownload
+    public unsafe bool EnableForceDownload
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -145,7 +145,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(261), Category("EDI Object Settings"), Description("Enable new session behaviour for MAPI.")]
-    private unsafe bool EnableNewSession
+    public unsafe bool EnableNewSession
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -175,7 +175,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(262), Category("EDI Object Settings"), Description("Enable use of the NT Service for MAPI.")]
-    private unsafe bool EnableNtService
+    public unsafe bool EnableNtService
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -205,7 +205,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(263), Category("EDI Object Settings"), Description("Enable ShortTimeout for MAPI.")]
-    private unsafe bool EnableTimeoutShort
+    public unsafe bool EnableTimeoutShort
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -235,7 +235,7 @@ namespace Fenvaza.FrameworkEDI
     }
 
     [ComVisible(true), DispId(264), Category("EDI Object Settings"), Description("Enable Default attribute value for MAPI.")]
-    private unsafe bool EnableUseDefault
+    public unsafe bool EnableUseDefault
     {
       [return: MarshalAs(UnmanagedType.U1)]
       get
@@ -268,7 +268,7 @@ namespace Fenvaza.FrameworkEDI
     {
       GC.SuppressFinalize(this);
 
-      base.Finalize();
+      Dispose(false);
     }
   }
 }

@@ -114,7 +114,7 @@ namespace Fenvaza.FrameworkEDI
     {
       GC.SuppressFinalize(this);
 
-      base.Finalize();
+      Dispose(false);
     }
   }
 }

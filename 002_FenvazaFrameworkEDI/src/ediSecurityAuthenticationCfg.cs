@@ -14,7 +14,7 @@ namespace Fenvaza.FrameworkEDI
     {
       GC.SuppressFinalize(this);
 
-      base.Finalize();
+      Dispose(false);
     }
   }
 }

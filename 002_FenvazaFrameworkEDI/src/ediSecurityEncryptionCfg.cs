@@ -33,7 +33,7 @@ namespace Fenvaza.FrameworkEDI
     {
       GC.SuppressFinalize(this);
 
-      base.Finalize();
+      Dispose(false);
     }
   }
 }

@@ -25,6 +25,7 @@ public class DocumentTests
         Assert.Equal(6, ex.ErrorCode);
         Assert.Throws<ExternalException>(() => old.CursorType = DocumentCursorTypeConstants.Cursor_ForwardOnly);
         Assert.Throws<ExternalException>(() => old.Close());
+        Assert.Same(doc, ediDocument.Set(ref doc, doc));
         Assert.Equal(1, doc.New());
         doc.Dispose();
         doc.Dispose();
