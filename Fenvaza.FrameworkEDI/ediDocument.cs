@@ -24,18 +24,18 @@ namespace Fenvaza.FrameworkEDI
         {
             unsafe
             {
-                CInternalDocument* pProp = (CInternalDocument*)Module1.@new(400);
+                CInternalDocument* pProp = (CInternalDocument*)NativeModule.@new(400);
                 CInternalDocument* pDocument = null;
 
                 if (null != pProp)
                 {
                     try
                     {
-                        pDocument = Module1.InitInternalDocument(pProp, m_iGchHandle);
+                        pDocument = NativeModule.InitInternalDocument(pProp, m_iGchHandle);
                     }
                     catch
                     {
-                        Module1.delete(pProp); 
+                        NativeModule.delete(pProp); 
                         throw;
                     }
                 }

@@ -47,7 +47,7 @@ namespace Fenvaza.FrameworkEDI
       set
       {
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr) && (Module1.ayn((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        if (!(0 == (nint)ptr) && (NativeModule.SetHttpSendFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
         {
           (this).ThrowLastError();
         }
@@ -71,7 +71,7 @@ namespace Fenvaza.FrameworkEDI
       set
       {
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr) && (Module1.ayr((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        if (!(0 == (nint)ptr) && (NativeModule.SetHttpReceiveFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
         {
           (this).ThrowLastError();
         }
@@ -117,7 +117,7 @@ namespace Fenvaza.FrameworkEDI
       ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
       if (!(0 == (nint)ptr))
       {
-        if (Module1.ayg((CInternalHttpCfg*)((nint)ptr - 96)) >= 0)
+        if (NativeModule.ResetHttpCfg((CInternalHttpCfg*)((nint)ptr - 96)) >= 0)
         {
           @int = 1;
         }

@@ -40,7 +40,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          @int = (int)Module1.ays((CInternalHttpHeaders*)((nint)ptr - 124));
+          @int = (int)NativeModule.GetHttpHeadersCount((CInternalHttpHeaders*)((nint)ptr - 124));
         }
 
         return @int;
@@ -56,7 +56,7 @@ namespace Fenvaza.FrameworkEDI
       ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
       if (!(0 == (nint)ptr))
       {
-        if (Module1.ayw((CInternalHttpHeaders*)((nint)ptr - 124)) >= 0)
+        if (NativeModule.ClearHttpHeaders((CInternalHttpHeaders*)((nint)ptr - 124)) >= 0)
         {
           @int = 1;
         }

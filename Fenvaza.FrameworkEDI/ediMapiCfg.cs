@@ -47,7 +47,7 @@ namespace Fenvaza.FrameworkEDI
       set
       {
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (null != ptr && (Module1.bah((CInternalMapiCfg*)((nint)ptr - 96), (int)value) < 0))
+        if (null != ptr && (NativeModule.SetMapiAddressType((CInternalMapiCfg*)((nint)ptr - 96), (int)value) < 0))
         {
           (this).ThrowLastError();
         }

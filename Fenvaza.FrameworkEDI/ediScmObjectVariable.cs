@@ -39,7 +39,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          @int = (int)Module1.bby((CInternalDefObjectVariable*)((nint)ptr - 96));
+          @int = (int)NativeModule.GetObjectVariableCount((CInternalDefObjectVariable*)((nint)ptr - 96));
         }
 
         return @int;
@@ -52,7 +52,7 @@ namespace Fenvaza.FrameworkEDI
     {
       bool flag;
       CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr) && Module1.bcb((CInternalDefObjectVariable*)((nint)ptr - 96)) != 0)
+      if (!(0 == (nint)ptr) && NativeModule.IsObjectVariableResolved((CInternalDefObjectVariable*)((nint)ptr - 96)) != 0)
       {
         flag = true;
       }

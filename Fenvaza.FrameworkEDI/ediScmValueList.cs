@@ -39,7 +39,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          @int = Module1.bcj((CInternalDefValueList*)((nint)ptr - 68));
+          @int = NativeModule.GetValueListValueCount((CInternalDefValueList*)((nint)ptr - 68));
         }
 
         return @int;
@@ -55,7 +55,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          @int = Module1.bck((CInternalDefValueList*)((nint)ptr - 68));
+          @int = NativeModule.GetValueListRegExpCount((CInternalDefValueList*)((nint)ptr - 68));
         }
 
         return @int;

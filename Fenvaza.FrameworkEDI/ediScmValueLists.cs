@@ -39,7 +39,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          @int = (int)Module1.bcc((CTypeCollNumArchiver*)((nint)ptr - 96));
+          @int = (int)NativeModule.GetCollectionCount((CTypeCollNumArchiver*)((nint)ptr - 96));
         }
 
         return @int;

@@ -38,7 +38,7 @@ namespace Fenvaza.FrameworkEDI
       ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
       if (!(0 == (nint)ptr))
       {
-        if (Module1.bhf((CSPCAPICertificate*)ptr) >= 0)
+        if (NativeModule.DetermineCertificateCSP((CSPCAPICertificate*)ptr) >= 0)
         {
           @int = 1;
         }
@@ -59,7 +59,7 @@ namespace Fenvaza.FrameworkEDI
       ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
       if (!(0 == (nint)ptr))
       {
-        if (Module1.bgq((CSPCAPICertificate*)ptr) >= 0)
+        if (NativeModule.RemoveCertificateCSP((CSPCAPICertificate*)ptr) >= 0)
         {
           @int = 1;
         }

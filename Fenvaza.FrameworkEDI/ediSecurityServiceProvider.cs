@@ -39,7 +39,7 @@ namespace Fenvaza.FrameworkEDI
         CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
         if (!(0 == (nint)ptr))
         {
-          num = Module1.bje((CSPCAPISvcProvider*)ptr);
+          num = NativeModule.GetServiceProviderType((CSPCAPISvcProvider*)ptr);
         }
 
         return (CryptCSPTypeConstants)num;

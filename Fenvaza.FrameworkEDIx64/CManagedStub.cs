@@ -26,6 +26,6 @@ namespace Fenvaza.FrameworkEDIx64
         /// <summary>Releases the GC handle; safe to call twice.</summary>
         protected void ManagedCleanup() { var xh = m_iGchHandle; m_iGchHandle = IntPtr.Zero; if (xh != IntPtr.Zero) GCHandle.FromIntPtr(xh).Free(); }
         /// <summary>Throws the native core's last error.</summary>
-        protected void ThrowLastError() { throw new ExternalException(Module1.s_sLastErrorDescription, Module1.s_iLastErrorCode); }
+        protected void ThrowLastError() { throw new ExternalException(NativeModule.s_sLastErrorDescription, NativeModule.s_iLastErrorCode); }
     }
 }

@@ -17,20 +17,20 @@ namespace Fenvaza.FrameworkEDIx64
         public DllNotifyInfoDelegate m_DllNotifyInfo;
         public DirChangeNotifyDelegate m_DirChgNotify;
         #region Handcrafted - Property Get/Set To Support This Classes Properties
-        private unsafe DocumentCursorTypeConstants getCursorType() { var xr = Module1.bfbp(m_pInternalDocument); GC.KeepAlive(this); return (DocumentCursorTypeConstants) xr; }
-        private unsafe void setCursorType(DocumentCursorTypeConstants nNewValue) { if (Module1.bfbq(m_pInternalDocument, (int) nNewValue) < 0) ThrowLastError(); }
-        private unsafe void setDllNotifyEnable([MarshalAs(UnmanagedType.U1)] bool bEnable) { if (Module1.bfhq(m_pInternalDocument, bEnable ? 1 : 0) < 0) ThrowLastError(); }
-        private unsafe int getInterconnectCount() { var xr = Module1.bfae(m_pInternalDocument); GC.KeepAlive(this); return (int) xr; }
-        private unsafe int getInterchangeCount() { var xr = Module1.bfaf(m_pInternalDocument); GC.KeepAlive(this); return (int) xr; }
-        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsX12() { var xr = Module1.bfgs(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
-        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsEdifact() { var xr = Module1.bfgt(m_pInternalDocument) != 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
-        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getDllNotifyEnable() { var xr = Module1.bfhp(m_pInternalDocument) > 0 ? 1 : 0; GC.KeepAlive(this); return xr != 0; }
-        private unsafe void bzcp() { Module1.delete(m_pInternalDocument, 768); m_pInternalDocument = null; }
+        private unsafe DocumentCursorTypeConstants getCursorType() { var xr = NativeModule.GetCursorType(m_pInternalDocument); GC.KeepAlive(this); return (DocumentCursorTypeConstants) xr; }
+        private unsafe void setCursorType(DocumentCursorTypeConstants nNewValue) { if (NativeModule.SetCursorType(m_pInternalDocument, (int) nNewValue) < 0) ThrowLastError(); }
+        private unsafe void setDllNotifyEnable([MarshalAs(UnmanagedType.U1)] bool bEnable) { if (NativeModule.SetDllNotifyEnable(m_pInternalDocument, bEnable ? 1 : 0) < 0) ThrowLastError(); }
+        private unsafe int getInterconnectCount() { var xr = NativeModule.GetInterconnectCount(m_pInternalDocument); GC.KeepAlive(this); return xr; }
+        private unsafe int getInterchangeCount() { var xr = NativeModule.GetInterchangeCount(m_pInternalDocument); GC.KeepAlive(this); return xr; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsX12() { var xr = NativeModule.GetIsX12(m_pInternalDocument) != 0; GC.KeepAlive(this); return xr; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getIsEdifact() { var xr = NativeModule.GetIsEdifact(m_pInternalDocument) != 0; GC.KeepAlive(this); return xr; }
+        [return: MarshalAs(UnmanagedType.U1)] private unsafe bool getDllNotifyEnable() { var xr = NativeModule.GetDllNotifyEnable(m_pInternalDocument) > 0; GC.KeepAlive(this); return xr; }
+        private unsafe void DeleteInternalDocument() { NativeModule.delete(m_pInternalDocument, 768); m_pInternalDocument = null; }
         private readonly Dictionary<DocumentPropertyIDConstants, object> m_aProperty = new Dictionary<DocumentPropertyIDConstants, object>();
         private readonly Dictionary<DocumentOptionIDConstants, short> m_aOption = new Dictionary<DocumentOptionIDConstants, short>();
         private string m_sReleaseIndicator = "", m_sSegmentTerminator = "", m_sElementTerminator = "", m_sRepeatSeparator = "", m_sCompositeTerminator = "", m_sDecimalNotation = "";
-        private unsafe ControlAgencyIDConstants getControlAgency() { var xr = Module1.bfgq(m_pInternalDocument); GC.KeepAlive(this); return (ControlAgencyIDConstants) xr; }
-        private unsafe void setControlAgency(int nNewValue) { if (Module1.bfgr(m_pInternalDocument, nNewValue) < 0) ThrowLastError(); }
+        private unsafe ControlAgencyIDConstants getControlAgency() { var xr = NativeModule.GetControlAgency(m_pInternalDocument); GC.KeepAlive(this); return (ControlAgencyIDConstants) xr; }
+        private unsafe void setControlAgency(int nNewValue) { if (NativeModule.SetControlAgency(m_pInternalDocument, nNewValue) < 0) ThrowLastError(); }
         private object getProperty(DocumentPropertyIDConstants lProperty) { if (lProperty == DocumentPropertyIDConstants.Property_CursorType) return getCursorType(); if (lProperty == DocumentPropertyIDConstants.Property_ControlAgency) return getControlAgency(); m_aProperty.TryGetValue(lProperty, out var xr); return xr; }
         private void setProperty(DocumentPropertyIDConstants lProperty, object newValue) { if (lProperty == DocumentPropertyIDConstants.Property_CursorType) setCursorType((DocumentCursorTypeConstants) Convert.ToInt32(newValue)); else if (lProperty == DocumentPropertyIDConstants.Property_ControlAgency) setControlAgency(Convert.ToInt32(newValue)); else m_aProperty[lProperty] = newValue; }
         private short getOption(DocumentOptionIDConstants lOption) { m_aOption.TryGetValue(lOption, out var xr); return xr; }
@@ -56,22 +56,22 @@ namespace Fenvaza.FrameworkEDIx64
         private ediDataSegment getReadNextDataSegment() { return null; }
         #endregion
         public unsafe ediDocument() {
-            bool X_Except = false;
+            bool fCleanup = false;
             try {
-                CInternalDocument* p0 = (CInternalDocument*) Module1.@new(768);
+                CInternalDocument* pProp = (CInternalDocument*) NativeModule.@new(768);
                 bool ret = false;
-                CInternalDocument* xrp;
+                CInternalDocument* pDocument;
                 try {
-                    if (p0 != null) { xrp = Module1.bffe(p0, m_iGchHandle); ret = true; } else { xrp = (CInternalDocument*) null; ret = true; }
+                    if (pProp != null) { pDocument = NativeModule.InitInternalDocument(pProp, m_iGchHandle); ret = true; } else { pDocument = null; ret = true; }
                 }
-                finally { if (!ret) Module1.delete(p0, 768); }
-                m_pInternalDocument = xrp;
+                finally { if (!ret) NativeModule.delete(pProp, 768); }
+                m_pInternalDocument = pDocument;
                 m_fChildDisposed = false;
-                X_Except = true;
+                fCleanup = true;
             }
-            finally { if (!X_Except) base.Dispose(true); }
+            finally { if (!fCleanup) base.Dispose(true); }
         }
-        private void DisposeChild() { if (!m_fChildDisposed) bzcp(); m_fChildDisposed = true; }
+        private void DisposeChild() { if (!m_fChildDisposed) DeleteInternalDocument(); m_fChildDisposed = true; }
         /// <summary>Assigns the new value to the specified variable and disposes the old value of that variable.</summary>
         /// <param name="pDocument">Variable to store the new document in.</param>
         /// <param name="pNewDocument">New document object to assign.</param>
@@ -112,12 +112,12 @@ namespace Fenvaza.FrameworkEDIx64
         public ediInterchange FirstInterchange { get { return getFirstInterchange(); } }
         public ediInterconnectMailbag FirstInterconnectMailbag { get { return getFirstInterconnectMailbag(); } }
         /// <summary>Closes the document.</summary>
-        public unsafe int Close() { int xr = 0; if (0 <= Module1.bfba(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
+        public unsafe int Close() { int xr = 0; if (0 <= NativeModule.CloseDocument(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
         /// <summary>Creates an empty document.</summary>
-        public unsafe int New() { int xr = 0; if (0 <= Module1.bfbb(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
+        public unsafe int New() { int xr = 0; if (0 <= NativeModule.NewDocument(m_pInternalDocument)) xr = 1; else ThrowLastError(); return xr; }
         public int New2() { return New(); }
         /// <summary>Cancels the current document operation.</summary>
-        public unsafe int Cancel() { Module1.bfbr(m_pInternalDocument); GC.KeepAlive(this); return 1; }
+        public unsafe int Cancel() { NativeModule.SetCancel(m_pInternalDocument); GC.KeepAlive(this); return 1; }
         /// <summary>Raised to report an error condition.</summary>
         public event EventNotifyDelegate EventNotify {
             add { m_EventNotify = Delegate.Combine(m_EventNotify, value) as EventNotifyDelegate; GC.KeepAlive(this); }
@@ -148,6 +148,6 @@ namespace Fenvaza.FrameworkEDIx64
             remove { m_DirChgNotify = Delegate.Remove(m_DirChgNotify, value) as DirChangeNotifyDelegate; GC.KeepAlive(this); }
         }
         [SpecialName] public void raise_DirChangeNotify(ediDirChangeNotify pDllNotify) { if (null != m_DirChgNotify) m_DirChgNotify(pDllNotify); GC.KeepAlive(this); }
-        [HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) { if (A_0) { try { DisposeChild(); } finally { base.Dispose(true); } } else { try { bzcp(); } finally { base.Dispose(false); } } }
+        [HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { if (disposing) { try { DisposeChild(); } finally { base.Dispose(true); } } else { try { DeleteInternalDocument(); } finally { base.Dispose(false); } } }
     }
 }

@@ -13,8 +13,8 @@ namespace Fenvaza.FrameworkEDIx64
         private void setProperty(WarningsPropertyIDConstants lProperty, object newValue) { m_aProperty[lProperty] = newValue; }
         private short getOption(WarningsOptionIDConstants lOption) { m_aOption.TryGetValue(lOption, out var xr); return xr; }
         private void setOption(WarningsOptionIDConstants lOption, short nNewValue) { m_aOption[lOption] = nNewValue; }
-        private int getLastErrorCode() { return Module1.s_iLastErrorCode; }
-        private string getLastErrorDescription() { return Module1.s_sLastErrorDescription ?? ""; }
+        private int getLastErrorCode() { return NativeModule.s_iLastErrorCode; }
+        private string getLastErrorDescription() { return NativeModule.s_sLastErrorDescription ?? ""; }
         // Only verifying a document would produce warnings.
         private int getCount() { return 0; }
         private ediWarning getWarning(int lIndex) { return null; }

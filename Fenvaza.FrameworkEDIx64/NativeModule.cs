@@ -1,4 +1,4 @@
-internal partial class Module1
+internal partial class NativeModule
 {
     internal static unsafe void SetCodeItem1(global::IsefCode target, sbyte* value)
     {
