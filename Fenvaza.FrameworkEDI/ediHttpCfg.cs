@@ -35,21 +35,21 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr - 96 + 256);
+          result = *(int*)((nint)ptr - 96 + 256);
         }
 
-        return @int;
+        return result;
       }
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr) && (NativeModule.SetHttpSendFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr && (NativeModule.SetHttpSendFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)value) < 0))
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
     }
@@ -59,21 +59,21 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr - 96 + 272);
+          result = *(int*)((nint)ptr - 96 + 272);
         }
 
-        return @int;
+        return result;
       }
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr) && (NativeModule.SetHttpReceiveFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)((int)value)) < 0))
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr && (NativeModule.SetHttpReceiveFlags((CInternalHttpCfg*)((nint)ptr - 96), (uint)value) < 0))
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
     }
@@ -85,8 +85,8 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr) && *(int*)((nint)ptr - 96 + 276) != 0)
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr && *(int*)((nint)ptr - 96 + 276) != 0)
         {
           flag = true;
         }
@@ -100,8 +100,8 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 276) = value ? 1 : 0;
         }
@@ -111,24 +111,22 @@ namespace Fenvaza.FrameworkEDI
     [ComVisible(true), DispId(260), Category("Public Methods"), Description("Reset all parameters back to their default values.")]
     public unsafe int Reset()
     {
-      int num;
       CTypeObjAccessible* ptr;
-      int @int = 0;
-      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr))
+      int result = 0;
+      ptr = m_pAccessibleObject;
+      if (null != ptr)
       {
         if (NativeModule.ResetHttpCfg((CInternalHttpCfg*)((nint)ptr - 96)) >= 0)
         {
-          @int = 1;
+          result = 1;
         }
         else
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
 
-      num = @int;
-      return num;
+      return result;
     }
 
     public void _ediHttpCfg()

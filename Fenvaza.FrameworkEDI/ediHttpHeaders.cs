@@ -36,38 +36,36 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = (int)NativeModule.GetHttpHeadersCount((CInternalHttpHeaders*)((nint)ptr - 124));
+          result = (int)NativeModule.GetHttpHeadersCount((CInternalHttpHeaders*)((nint)ptr - 124));
         }
 
-        return @int;
+        return result;
       }
     }
 
     [ComVisible(true), DispId(258), Category("Public Methods"), Description("Remove all entries from the collection.")]
     public unsafe int Clear()
     {
-      int num;
       CTypeObjAccessible* ptr;
-      int @int = 0;
-      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr))
+      int result = 0;
+      ptr = m_pAccessibleObject;
+      if (null != ptr)
       {
         if (NativeModule.ClearHttpHeaders((CInternalHttpHeaders*)((nint)ptr - 124)) >= 0)
         {
-          @int = 1;
+          result = 1;
         }
         else
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
 
-      num = @int;
-      return num;
+      return result;
     }
 
     public void _ediHttpHeaders()

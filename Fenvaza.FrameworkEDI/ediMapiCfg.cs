@@ -35,21 +35,21 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
-          @int = *(int*)((nint)ptr - 96 + 216);
+          result = *(int*)((nint)ptr - 96 + 216);
         }
 
-        return (MapiAddressTypeConstants)@int;
+        return (MapiAddressTypeConstants)result;
       }
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && (NativeModule.SetMapiAddressType((CInternalMapiCfg*)((nint)ptr - 96), (int)value) < 0))
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
     }
@@ -61,7 +61,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 220) != 0)
         {
           flag = true;
@@ -76,7 +76,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 220) = value ? 1 : 0;
@@ -91,7 +91,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 224) != 0)
         {
           flag = true;
@@ -106,7 +106,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 224) = value ? 1 : 0;
@@ -121,7 +121,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 228) != 0)
         {
           flag = true;
@@ -136,7 +136,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 228) = value ? 1 : 0;
@@ -151,7 +151,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 232) != 0)
         {
           flag = true;
@@ -166,7 +166,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 232) = value ? 1 : 0;
@@ -181,7 +181,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 236) != 0)
         {
           flag = true;
@@ -196,7 +196,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 236) = value ? 1 : 0;
@@ -211,7 +211,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 240) != 0)
         {
           flag = true;
@@ -226,7 +226,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 240) = value ? 1 : 0;
@@ -241,7 +241,7 @@ namespace Fenvaza.FrameworkEDI
       get
       {
         bool flag;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr && *(int*)((nint)ptr - 96 + 244) != 0)
         {
           flag = true;
@@ -256,7 +256,7 @@ namespace Fenvaza.FrameworkEDI
       [param: MarshalAs(UnmanagedType.U1)]
       set
       {
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
         if (null != ptr)
         {
           *(int*)((nint)ptr - 96 + 244) = value ? 1 : 0;

@@ -35,14 +35,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 80);
+          result = *(int*)((nint)ptr + 80);
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -51,14 +51,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 84);
+          result = *(int*)((nint)ptr + 84);
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -67,14 +67,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 88);
+          result = *(int*)((nint)ptr + 88);
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -83,14 +83,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 92);
+          result = *(int*)((nint)ptr + 92);
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -99,14 +99,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 96);
+          result = *(int*)((nint)ptr + 96);
         }
 
-        return @int;
+        return result;
       }
     }
 

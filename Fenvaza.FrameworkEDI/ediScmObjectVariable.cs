@@ -35,14 +35,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = (int)NativeModule.GetObjectVariableCount((CInternalDefObjectVariable*)((nint)ptr - 96));
+          result = (int)NativeModule.GetObjectVariableCount((CInternalDefObjectVariable*)((nint)ptr - 96));
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -51,8 +51,8 @@ namespace Fenvaza.FrameworkEDI
     public unsafe bool IsResolved()
     {
       bool flag;
-      CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr) && NativeModule.IsObjectVariableResolved((CInternalDefObjectVariable*)((nint)ptr - 96)) != 0)
+      CTypeObjAccessible* ptr = m_pAccessibleObject;
+      if (null != ptr && NativeModule.IsObjectVariableResolved((CInternalDefObjectVariable*)((nint)ptr - 96)) != 0)
       {
         flag = true;
       }

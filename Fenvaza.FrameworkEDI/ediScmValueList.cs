@@ -35,14 +35,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = NativeModule.GetValueListValueCount((CInternalDefValueList*)((nint)ptr - 68));
+          result = NativeModule.GetValueListValueCount((CInternalDefValueList*)((nint)ptr - 68));
         }
 
-        return @int;
+        return result;
       }
     }
 
@@ -51,14 +51,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = NativeModule.GetValueListRegExpCount((CInternalDefValueList*)((nint)ptr - 68));
+          result = NativeModule.GetValueListRegExpCount((CInternalDefValueList*)((nint)ptr - 68));
         }
 
-        return @int;
+        return result;
       }
     }
 

@@ -35,14 +35,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int @int = 0;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = 0;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          @int = *(int*)((nint)ptr + 92);
+          result = *(int*)((nint)ptr + 92);
         }
 
-        return @int;
+        return result;
       }
     }
 

@@ -34,42 +34,42 @@ namespace Fenvaza.FrameworkEDI
     public unsafe int DetermineCSP()
     {
       CTypeObjAccessible* ptr;
-      int @int = 0;
-      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr))
+      int result = 0;
+      ptr = m_pAccessibleObject;
+      if (null != ptr)
       {
         if (NativeModule.DetermineCertificateCSP((CSPCAPICertificate*)ptr) >= 0)
         {
-          @int = 1;
+          result = 1;
         }
         else
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
 
-      return @int;
+      return result;
     }
 
     [ComVisible(true), DispId(258), Category("Public Methods"), Description("Resolve Cryptographic Service Provider - remove resoure tag")]
     public unsafe int RemoveCSP()
     {
       CTypeObjAccessible* ptr;
-      int @int = 0;
-      ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-      if (!(0 == (nint)ptr))
+      int result = 0;
+      ptr = m_pAccessibleObject;
+      if (null != ptr)
       {
         if (NativeModule.RemoveCertificateCSP((CSPCAPICertificate*)ptr) >= 0)
         {
-          @int = 1;
+          result = 1;
         }
         else
         {
-          (this).ThrowLastError();
+          ThrowLastError();
         }
       }
 
-      return @int;
+      return result;
     }
 
     public void _ediSecurityCertificate()

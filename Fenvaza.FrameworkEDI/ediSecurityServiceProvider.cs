@@ -35,14 +35,14 @@ namespace Fenvaza.FrameworkEDI
     {
       get
       {
-        int num = -1;
-        CTypeObjAccessible* ptr = (CTypeObjAccessible*)(this).m_pAccessibleObject;
-        if (!(0 == (nint)ptr))
+        int result = -1;
+        CTypeObjAccessible* ptr = m_pAccessibleObject;
+        if (null != ptr)
         {
-          num = NativeModule.GetServiceProviderType((CSPCAPISvcProvider*)ptr);
+          result = NativeModule.GetServiceProviderType((CSPCAPISvcProvider*)ptr);
         }
 
-        return (CryptCSPTypeConstants)num;
+        return (CryptCSPTypeConstants)result;
       }
     }
 
