@@ -315,12 +315,12 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        public void raise_DirChangeNotify(ediDirChangeNotify pDllNotify)
+        public void raise_DirChangeNotify(ediDirChangeNotify pDirChangeNotify)
         {
             DirChangeNotifyDelegate e = _dirChgNotify;
             if (null != e)
             {
-                e(pDllNotify);
+                e(pDirChangeNotify);
             }
         }
 #endregion

@@ -19,15 +19,15 @@ namespace Fenvaza.FrameworkEDI
         }
 
         //----------------------------------------------------------------
-        public static mailCmsEnvelopedData Set(ref mailCmsEnvelopedData pBody, mailCmsEnvelopedData pNewBody)
+        public static mailCmsEnvelopedData Set(ref mailCmsEnvelopedData pEnvelopedData, mailCmsEnvelopedData pNewEnvelopedData)
         {
-            mailCmsEnvelopedData pTemp = pBody;
+            mailCmsEnvelopedData pTemp = pEnvelopedData;
             if (null != pTemp)
             {
                 pTemp.Dispose();
             }
-            pBody=pNewBody;
-            return pNewBody;
+            pEnvelopedData=pNewEnvelopedData;
+            return pNewEnvelopedData;
         }
 
     }

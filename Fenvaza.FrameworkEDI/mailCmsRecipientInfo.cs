@@ -17,13 +17,13 @@ namespace Fenvaza.FrameworkEDI
             GC.SuppressFinalize(this);
         }
 
-        public static mailCmsRecipientInfo Set(ref mailCmsRecipientInfo pBody, mailCmsRecipientInfo pNewBody)
+        public static mailCmsRecipientInfo Set(ref mailCmsRecipientInfo pRecipientInfo, mailCmsRecipientInfo pNewRecipientInfo)
         {
-            mailCmsRecipientInfo tmp = pBody;
+            mailCmsRecipientInfo tmp = pRecipientInfo;
             if (null != tmp)
                 tmp.Dispose();
-            pBody = pNewBody;
-            return pNewBody;
+            pRecipientInfo = pNewRecipientInfo;
+            return pNewRecipientInfo;
         }
     }
 }

@@ -19,15 +19,15 @@ namespace Fenvaza.FrameworkEDI
         }
 
         //----------------------------------------------------------------
-        public static mailCmsSignedData Set(ref mailCmsSignedData pBody, mailCmsSignedData pNewBody)
+        public static mailCmsSignedData Set(ref mailCmsSignedData pSignedData, mailCmsSignedData pNewSignedData)
         {
-            mailCmsSignedData pTemp = pBody;
+            mailCmsSignedData pTemp = pSignedData;
             if (null != pTemp)
             {
                 pTemp.Dispose();
             }
-            pBody=pNewBody;
-            return pNewBody;
+            pSignedData=pNewSignedData;
+            return pNewSignedData;
         }
     }
 }

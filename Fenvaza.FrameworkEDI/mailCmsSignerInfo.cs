@@ -17,13 +17,13 @@ namespace Fenvaza.FrameworkEDI
             GC.SuppressFinalize(this);
         }
 
-        public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pBody, mailCmsSignerInfo pNewBody)
+        public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pSignerInfo, mailCmsSignerInfo pNewSignerInfo)
         {
-            mailCmsSignerInfo tmp = pBody;
+            mailCmsSignerInfo tmp = pSignerInfo;
             if (null != tmp)
                 tmp.Dispose();
-            pBody = pNewBody;
-            return pNewBody;
+            pSignerInfo = pNewSignerInfo;
+            return pNewSignerInfo;
         }
     }
 }

@@ -147,7 +147,7 @@ namespace Fenvaza.FrameworkEDIx64
             add { m_DirChgNotify = Delegate.Combine(m_DirChgNotify, value) as DirChangeNotifyDelegate; GC.KeepAlive(this); }
             remove { m_DirChgNotify = Delegate.Remove(m_DirChgNotify, value) as DirChangeNotifyDelegate; GC.KeepAlive(this); }
         }
-        [SpecialName] public void raise_DirChangeNotify(ediDirChangeNotify pDllNotify) { if (null != m_DirChgNotify) m_DirChgNotify(pDllNotify); GC.KeepAlive(this); }
+        [SpecialName] public void raise_DirChangeNotify(ediDirChangeNotify pDirChangeNotify) { if (null != m_DirChgNotify) m_DirChgNotify(pDirChangeNotify); GC.KeepAlive(this); }
         [HandleProcessCorruptedStateExceptions] protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { if (disposing) { try { DisposeChild(); } finally { base.Dispose(true); } } else { try { DeleteInternalDocument(); } finally { base.Dispose(false); } } }
     }
 }

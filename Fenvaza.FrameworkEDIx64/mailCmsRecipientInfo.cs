@@ -7,14 +7,14 @@ namespace Fenvaza.FrameworkEDIx64
       public mailCmsRecipientInfo() : base()
       {
       }
-      public static mailCmsRecipientInfo Set(ref mailCmsRecipientInfo pBody, mailCmsRecipientInfo pNewBody)
+      public static mailCmsRecipientInfo Set(ref mailCmsRecipientInfo pRecipientInfo, mailCmsRecipientInfo pNewRecipientInfo)
       {
-         mailCmsRecipientInfo pDispBody = pBody;
-         if (null != pDispBody)
-            pDispBody.Dispose();
+         mailCmsRecipientInfo pDispRecipientInfo = pRecipientInfo;
+         if (null != pDispRecipientInfo)
+            pDispRecipientInfo.Dispose();
 
-         pBody = pNewBody;
-         return pNewBody;
+         pRecipientInfo = pNewRecipientInfo;
+         return pNewRecipientInfo;
       }
    }
 }

@@ -15,14 +15,14 @@ namespace Fenvaza.FrameworkEDIx64
       public mailCmsSignerInfo() : base()
       {
       }
-      public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pBody, mailCmsSignerInfo pNewBody)
+      public static mailCmsSignerInfo Set(ref mailCmsSignerInfo pSignerInfo, mailCmsSignerInfo pNewSignerInfo)
       {
-         mailCmsSignerInfo pDispBody = pBody;
-         if (null != pDispBody)
-            pDispBody.Dispose();
+         mailCmsSignerInfo pDispSignerInfo = pSignerInfo;
+         if (null != pDispSignerInfo)
+            pDispSignerInfo.Dispose();
 
-         pBody = pNewBody;
-         return pNewBody;
+         pSignerInfo = pNewSignerInfo;
+         return pNewSignerInfo;
       }
 
       public String Version

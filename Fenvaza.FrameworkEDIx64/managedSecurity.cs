@@ -579,16 +579,16 @@ namespace Fenvaza.FrameworkEDIx64
         {
         }
 
-        public static mailCmsSignedData Set(ref mailCmsSignedData pBody, mailCmsSignedData pNewBody)
+        public static mailCmsSignedData Set(ref mailCmsSignedData pSignedData, mailCmsSignedData pNewSignedData)
         {
-            mailCmsSignedData pOldBody = pBody;
+            mailCmsSignedData pOldSignedData = pSignedData;
 
-            if (null != pOldBody)
-                pOldBody.Dispose();
+            if (null != pOldSignedData)
+                pOldSignedData.Dispose();
 
-            pBody = pNewBody;
+            pSignedData = pNewSignedData;
 
-            return pNewBody;
+            return pNewSignedData;
         }
 
         //  Methods and properties
@@ -669,16 +669,16 @@ namespace Fenvaza.FrameworkEDIx64
         {
         }
 
-        public static mailCmsEnvelopedData Set(ref mailCmsEnvelopedData pBody, mailCmsEnvelopedData pNewBody)
+        public static mailCmsEnvelopedData Set(ref mailCmsEnvelopedData pEnvelopedData, mailCmsEnvelopedData pNewEnvelopedData)
         {
-            mailCmsEnvelopedData pOldBody = pBody;
+            mailCmsEnvelopedData pOldEnvelopedData = pEnvelopedData;
 
-            if (null != pOldBody)
-                pOldBody.Dispose();
+            if (null != pOldEnvelopedData)
+                pOldEnvelopedData.Dispose();
 
-            pBody = pNewBody;
+            pEnvelopedData = pNewEnvelopedData;
 
-            return pNewBody;
+            return pNewEnvelopedData;
         }
 
         //  Methods and properties
