@@ -44,29 +44,4 @@ namespace Fenvaza.FrameworkEDI
 			GC.SuppressFinalize(this);
 		}
 	}
-	public class mailParameter : CManagedStub
-	{
-		public mailParameter()
-		{
-		}
-		public override void Dispose()
-		{
-			base.Dispose(true, 1);
-			GC.SuppressFinalize(this);
-		}
-		public static mailParameter Set(ref mailParameter pParameter, mailParameter pNewParameter)
-		{
-			mailParameter mailParameter = pParameter;
-			if (null != mailParameter)
-			{
-				mailParameter.Dispose();
-			}
-			pParameter = pNewParameter;
-			return pNewParameter;
-		}
-		~mailParameter()
-		{
-			GC.SuppressFinalize(this);
-		}
-	}
 }
