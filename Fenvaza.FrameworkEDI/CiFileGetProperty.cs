@@ -241,33 +241,33 @@ namespace Fenvaza.FrameworkEDI
             }
         }
 
-        public bool EnableGetLocalised { [return: MarshalAs(UnmanagedType.U1)] get { return (byte)((m_dwFlags & 1) != 0 ? 1 : 0) != 0; } [param: MarshalAs(UnmanagedType.U1)] set { if (value) { m_dwFlags |= 1; } else { m_dwFlags &= 4294967294U; } } }
+        public bool EnableGetLocalised { [return: MarshalAs(UnmanagedType.U1)] get { return (m_dwFlags & 1) != 0; } [param: MarshalAs(UnmanagedType.U1)] set { if (value) { m_dwFlags |= 1; } else { m_dwFlags &= ~1U; } } }
 
-        public bool EnableGetNeutral { [return: MarshalAs(UnmanagedType.U1)] get { return (byte)((m_dwFlags & 2) != 0 ? 1 : 0) != 0; } [param: MarshalAs(UnmanagedType.U1)] set { if (value) { m_dwFlags |= 2; } else { m_dwFlags &= 4294967293U; } } }
+        public bool EnableGetNeutral { [return: MarshalAs(UnmanagedType.U1)] get { return (m_dwFlags & 2) != 0; } [param: MarshalAs(UnmanagedType.U1)] set { if (value) { m_dwFlags |= 2; } else { m_dwFlags &= ~2U; } } }
 
         [return: MarshalAs(UnmanagedType.U1)]
         private bool GetApiErrorDesc(ERRORMSGTYPE errorMsgType, string sApiName, string sExtMessage, System.Reflection.MethodBase pMethod, uint dwLastError, ref string psErrorDesc, object[] paParam)
         {
-            string psErrorDesc1 = "";
-            GetLastErrorDescription(sApiName, dwLastError, ref psErrorDesc1);
+            string strText = "";
+            GetLastErrorDescription(sApiName, dwLastError, ref strText);
             if (sExtMessage.Length > 0)
             {
                 string.Format(sExtMessage, paParam);
-                string.Format("{0}. {1}", psErrorDesc1, sExtMessage);
+                string.Format("{0}. {1}", strText, sExtMessage);
             }
-            bool flag;
+            bool result;
             if (ERRORMSGTYPE.ERROR_SYSTEM == errorMsgType)
             {
-                psErrorDesc = string.Format("{0}. {1}", psErrorDesc1, sExtMessage);
-                flag = false;
+                psErrorDesc = string.Format("{0}. {1}", strText, sExtMessage);
+                result = false;
             } else
             {
-                psErrorDesc = string.Format("{0}. {1}", psErrorDesc1, sExtMessage);
-                flag = true;
+                psErrorDesc = string.Format("{0}. {1}", strText, sExtMessage);
+                result = true;
             }
 
             System.GC.KeepAlive(this);
-            return flag;
+            return result;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -282,7 +282,7 @@ namespace Fenvaza.FrameworkEDI
         {
             psErrorDesc = "";
 
-            uint num;
+            uint nLength;
             System.Text.StringBuilder buffer = new System.Text.StringBuilder(256);
             if (0U == CiWin32API.FormatMessage(12800U, IntPtr.Zero, dwLastError, 0U, buffer, (uint)(buffer.Capacity + 1), IntPtr.Zero))
             {
@@ -290,20 +290,20 @@ namespace Fenvaza.FrameworkEDI
             }
             else
             {
-                num = (uint)buffer.Length;
-                if (num > 0)
+                nLength = (uint)buffer.Length;
+                if (nLength > 0)
                 {
                     do
                     {
-                        char ch = buffer[(int)num - 1];
+                        char ch = buffer[(int)nLength - 1];
                         if (ch > 32 && ch != '.')
                         {
                             break;
                         }
-                        --num;
-                    } while (num > 0);
+                        --nLength;
+                    } while (nLength > 0);
                 }
-                psErrorDesc = buffer.ToString(0, (int)num);
+                psErrorDesc = buffer.ToString(0, (int)nLength);
             }
             GC.KeepAlive(this);
             return true;
@@ -312,14 +312,12 @@ namespace Fenvaza.FrameworkEDI
         [return: MarshalAs(UnmanagedType.U1)]
         private bool GetVersions(IntPtr ptrVerInfo, ref ushort pwFileVerMajor, ref ushort pwFileVerMinor, ref ushort pwFileBuild, ref ushort pwFileRelease, ref ushort pwProductVerMajor, ref ushort pwProductVerMinor, ref ushort pwProductBuild, ref ushort pwProductRelease, ref string pstrErrMsg)
         {
-            IntPtr ptr1 = (IntPtr)Marshal.OffsetOf(typeof(VS_VERSIONINFO), "szKey");
-            IntPtr ptr2 = new IntPtr(ptr1.ToInt64() + ptrVerInfo.ToInt64());
-            IntPtr ptr3 = ptr2;
-            string str = Marshal.PtrToStringUni(ptr2);
-            byte[] bytes = Encoding.Unicode.GetBytes(str);
-            long lcb = ptr3.ToInt64() + bytes.Length + 4 - ptrVerInfo.ToInt64() + 3 & -4;
-            long a2 = ptrVerInfo.ToInt64() + lcb;
-            IntPtr ptrFileInfo = new IntPtr(a2);
+            IntPtr ptrKeyOffset = Marshal.OffsetOf(typeof(VS_VERSIONINFO), "szKey");
+            IntPtr ptrKey = new IntPtr(ptrKeyOffset.ToInt64() + ptrVerInfo.ToInt64());
+            string sKey = Marshal.PtrToStringUni(ptrKey);
+            byte[] bytes = Encoding.Unicode.GetBytes(sKey);
+            long lcb = ptrKey.ToInt64() + bytes.Length + 4 - ptrVerInfo.ToInt64() + 3 & -4;
+            IntPtr ptrFileInfo = new IntPtr(ptrVerInfo.ToInt64() + lcb);
             VS_FIXEDFILEINFO vsFixedfileinfo = (VS_FIXEDFILEINFO)Marshal.PtrToStructure(ptrFileInfo, typeof(VS_FIXEDFILEINFO));
             uint dwFileVersionMs = vsFixedfileinfo.dwFileVersionMS;
             uint dwFileVersionLs = vsFixedfileinfo.dwFileVersionLS;
@@ -340,26 +338,26 @@ namespace Fenvaza.FrameworkEDI
         [return: MarshalAs(UnmanagedType.U1)]
         public bool ExecuteTask(ref string pstrErrMsg)
         {
-            bool flag1;
+            bool result;
             if (string.IsNullOrEmpty(m_sFullFilePath))
             {
                 pstrErrMsg = "File for binary update not specified.";
-                flag1 = false;
+                result = false;
             } else if (!File.Exists(m_sFullFilePath))
             {
                 pstrErrMsg = string.Format("File '{0}' for binary update does not exist at the location specified.", m_sFullFilePath);
-                flag1 = false;
+                result = false;
             }
             else
             {
-                bool flag2 = false;
-                flag1 = GetProperties(m_sFullFilePath, ref m_parVerStringInfo, ref flag2, ref pstrErrMsg);
-                if (flag1)
+                bool fVersRsrcExist = false;
+                result = GetProperties(m_sFullFilePath, ref m_parVerStringInfo, ref fVersRsrcExist, ref pstrErrMsg);
+                if (result)
                 {
-                    m_fVersRsrcExist = flag2;
+                    m_fVersRsrcExist = fVersRsrcExist;
                 }
             }
-            return flag1;
+            return result;
         }
 
         private string m_sFullFilePath;

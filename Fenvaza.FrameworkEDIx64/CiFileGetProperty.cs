@@ -34,7 +34,7 @@ namespace Fenvaza.FrameworkEDIx64
             private bool GetLastErrorDescription(string sApiName, uint dwLastError, ref string psErrorDesc)
             {
                 psErrorDesc = "";
-                uint num;
+                uint nLength;
                 StringBuilder stringBuilder = new StringBuilder(256);
                 if (0u == CiWin32API.FormatMessage(12800u, IntPtr.Zero, dwLastError, 0u, stringBuilder, (uint)(stringBuilder.Capacity + 1), IntPtr.Zero))
                 {
@@ -42,21 +42,21 @@ namespace Fenvaza.FrameworkEDIx64
                 }
                 else
                 {
-                    num = (uint)stringBuilder.Length;
-                    if (num > 0u)
+                    nLength = (uint)stringBuilder.Length;
+                    if (nLength > 0u)
                     {
                         do
                         {
-                            char c = stringBuilder[(int)num - 1];
+                            char c = stringBuilder[(int)nLength - 1];
                             if (c > ' ' && c != '.')
                             {
                                 break;
                             }
-                            num -= 1u;
+                            nLength -= 1u;
                         }
-                        while (num > 0u);
+                        while (nLength > 0u);
                     }
-                    psErrorDesc = stringBuilder.ToString(0, (int)num);
+                    psErrorDesc = stringBuilder.ToString(0, (int)nLength);
                 }
                 GC.KeepAlive(this);
                 return true;
@@ -67,20 +67,16 @@ namespace Fenvaza.FrameworkEDIx64
                 uint dwProductVersionMS;
                 uint dwProductVersionLS;
                 uint dwFileVersionMS;
-                IntPtr intPtr;
-                IntPtr intPtr2;
-                long num2;
-                long num3;
-                string text;
-                IntPtr ptr;
-                long num4 = Marshal.OffsetOf(typeof(VS_VERSIONINFO), "szKey").ToInt64();
-                intPtr = new IntPtr(num4 + ptrVerInfo.ToInt64());
-                ptr = intPtr;
-                text = Marshal.PtrToStringUni(intPtr);
-                num3 = (((long)Encoding.Unicode.GetBytes(text).Length + ptr.ToInt64() + 4L - ptrVerInfo.ToInt64() + 3L) & -4L);
-                num2 = ptrVerInfo.ToInt64() + num3;
-                intPtr2 = new IntPtr(num2);
-                vs_FIXEDFILEINFO = (VS_FIXEDFILEINFO)Marshal.PtrToStructure(intPtr2, typeof(VS_FIXEDFILEINFO));
+                IntPtr ptrKey;
+                IntPtr ptrFileInfo;
+                long lcb;
+                string sKey;
+                long lKeyOffset = Marshal.OffsetOf(typeof(VS_VERSIONINFO), "szKey").ToInt64();
+                ptrKey = new IntPtr(lKeyOffset + ptrVerInfo.ToInt64());
+                sKey = Marshal.PtrToStringUni(ptrKey);
+                lcb = ((Encoding.Unicode.GetBytes(sKey).Length + ptrKey.ToInt64() + 4L - ptrVerInfo.ToInt64() + 3L) & -4L);
+                ptrFileInfo = new IntPtr(ptrVerInfo.ToInt64() + lcb);
+                vs_FIXEDFILEINFO = (VS_FIXEDFILEINFO)Marshal.PtrToStructure(ptrFileInfo, typeof(VS_FIXEDFILEINFO));
                 dwFileVersionMS = vs_FIXEDFILEINFO.dwFileVersionMS;
                 uint dwFileVersionLS = vs_FIXEDFILEINFO.dwFileVersionLS;
                 dwProductVersionMS = vs_FIXEDFILEINFO.dwProductVersionMS;
@@ -348,7 +344,7 @@ namespace Fenvaza.FrameworkEDIx64
                 }
                 else
                 {
-                    this.m_dwFlags &= 4294967294u;
+                    this.m_dwFlags &= ~1u;
                 }
             }
         }
@@ -366,7 +362,7 @@ namespace Fenvaza.FrameworkEDIx64
                 }
                 else
                 {
-                    this.m_dwFlags &= 4294967293u;
+                    this.m_dwFlags &= ~2u;
                 }
             }
         }
