@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediHttpCfg Set(ref ediHttpCfg pHttpCfg, ediHttpCfg pNewHttpCfg)
     {
-      ediHttpCfg local = pHttpCfg;
-      if (null != local)
+      ediHttpCfg pOldHttpCfg = pHttpCfg;
+      if (null != pOldHttpCfg)
       {
-        local.Dispose();
+        pOldHttpCfg.Dispose();
       }
       pHttpCfg = pNewHttpCfg;
 

@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediHttpHeader Set(ref ediHttpHeader pHttpHeader, ediHttpHeader pNewHttpHeader)
     {
-      ediHttpHeader local = pHttpHeader;
-      if (null != local)
+      ediHttpHeader pOldHttpHeader = pHttpHeader;
+      if (null != pOldHttpHeader)
       {
-        local.Dispose();
+        pOldHttpHeader.Dispose();
       }
       pHttpHeader = pNewHttpHeader;
 

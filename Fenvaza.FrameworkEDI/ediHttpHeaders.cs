@@ -21,10 +21,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediHttpHeaders Set(ref ediHttpHeaders pHttpHeaders, ediHttpHeaders pNewHttpHeaders)
     {
-      ediHttpHeaders local = pHttpHeaders;
-      if (null != local)
+      ediHttpHeaders pOldHttpHeaders = pHttpHeaders;
+      if (null != pOldHttpHeaders)
       {
-        local.Dispose();
+        pOldHttpHeaders.Dispose();
       }
       pHttpHeaders = pNewHttpHeaders;
 

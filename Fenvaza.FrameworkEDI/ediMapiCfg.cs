@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediMapiCfg Set(ref ediMapiCfg pMapiCfg, ediMapiCfg pNewMapiCfg)
     {
-      ediMapiCfg local = pMapiCfg;
-      if (null != local)
+      ediMapiCfg pOldMapiCfg = pMapiCfg;
+      if (null != pOldMapiCfg)
       {
-        local.Dispose();
+        pOldMapiCfg.Dispose();
       }
       pMapiCfg = pNewMapiCfg;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediPerformanceCounter Set(ref ediPerformanceCounter pPerformanceCounter, ediPerformanceCounter pNewPerformanceCounter)
     {
-      ediPerformanceCounter local = pPerformanceCounter;
-      if (null != local)
+      ediPerformanceCounter pOldPerformanceCounter = pPerformanceCounter;
+      if (null != pOldPerformanceCounter)
       {
-        local.Dispose();
+        pOldPerformanceCounter.Dispose();
       }
       pPerformanceCounter = pNewPerformanceCounter;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmObjectVariable Set(ref ediScmObjectVariable pScmObjectVariable, ediScmObjectVariable pNewScmObjectVariable)
     {
-      ediScmObjectVariable local = pScmObjectVariable;
-      if (null != local)
+      ediScmObjectVariable pOldScmObjectVariable = pScmObjectVariable;
+      if (null != pOldScmObjectVariable)
       {
-        local.Dispose();
+        pOldScmObjectVariable.Dispose();
       }
       pScmObjectVariable = pNewScmObjectVariable;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmObjectVariables Set(ref ediScmObjectVariables pScmObjectVariables, ediScmObjectVariables pNewScmObjectVariables)
     {
-      ediScmObjectVariables local = pScmObjectVariables;
-      if (null != local)
+      ediScmObjectVariables pOldScmObjectVariables = pScmObjectVariables;
+      if (null != pOldScmObjectVariables)
       {
-        local.Dispose();
+        pOldScmObjectVariables.Dispose();
       }
       pScmObjectVariables = pNewScmObjectVariables;
 

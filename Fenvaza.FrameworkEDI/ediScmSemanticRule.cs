@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmSemanticRule Set(ref ediScmSemanticRule pScmSemanticRule, ediScmSemanticRule pNewScmSemanticRule)
     {
-      ediScmSemanticRule local = pScmSemanticRule;
-      if (null != local)
+      ediScmSemanticRule pOldScmSemanticRule = pScmSemanticRule;
+      if (null != pOldScmSemanticRule)
       {
-        local.Dispose();
+        pOldScmSemanticRule.Dispose();
       }
       pScmSemanticRule = pNewScmSemanticRule;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmSemanticRules Set(ref ediScmSemanticRules pScmSemanticRules, ediScmSemanticRules pNewScmSemanticRules)
     {
-      ediScmSemanticRules local = pScmSemanticRules;
-      if (null != local)
+      ediScmSemanticRules pOldScmSemanticRules = pScmSemanticRules;
+      if (null != pOldScmSemanticRules)
       {
-        local.Dispose();
+        pOldScmSemanticRules.Dispose();
       }
       pScmSemanticRules = pNewScmSemanticRules;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmTransactionSet Set(ref ediScmTransactionSet pScmTransactionSet, ediScmTransactionSet pNewScmTransactionSet)
     {
-      ediScmTransactionSet local = pScmTransactionSet;
-      if (null != local)
+      ediScmTransactionSet pOldScmTransactionSet = pScmTransactionSet;
+      if (null != pOldScmTransactionSet)
       {
-        local.Dispose();
+        pOldScmTransactionSet.Dispose();
       }
       pScmTransactionSet = pNewScmTransactionSet;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmValueList Set(ref ediScmValueList pScmValueList, ediScmValueList pNewScmValueList)
     {
-      ediScmValueList local = pScmValueList;
-      if (null != local)
+      ediScmValueList pOldScmValueList = pScmValueList;
+      if (null != pOldScmValueList)
       {
-        local.Dispose();
+        pOldScmValueList.Dispose();
       }
       pScmValueList = pNewScmValueList;
 

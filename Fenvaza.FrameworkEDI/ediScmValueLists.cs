@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediScmValueLists Set(ref ediScmValueLists pScmValueLists, ediScmValueLists pNewScmValueLists)
     {
-      ediScmValueLists local = pScmValueLists;
-      if (null != local)
+      ediScmValueLists pOldScmValueLists = pScmValueLists;
+      if (null != pOldScmValueLists)
       {
-        local.Dispose();
+        pOldScmValueLists.Dispose();
       }
       pScmValueLists = pNewScmValueLists;
 

@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityAlgorithm Set(ref ediSecurityAlgorithm pSecurityAlgorithm, ediSecurityAlgorithm pNewSecurityAlgorithm)
     {
-      ediSecurityAlgorithm local = pSecurityAlgorithm;
-      if (null != local)
+      ediSecurityAlgorithm pOldSecurityAlgorithm = pSecurityAlgorithm;
+      if (null != pOldSecurityAlgorithm)
       {
-        local.Dispose();
+        pOldSecurityAlgorithm.Dispose();
       }
       pSecurityAlgorithm = pNewSecurityAlgorithm;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityAlgorithms Set(ref ediSecurityAlgorithms pSecurityAlgorithms, ediSecurityAlgorithms pNewSecurityAlgorithms)
     {
-      ediSecurityAlgorithms local = pSecurityAlgorithms;
-      if (null != local)
+      ediSecurityAlgorithms pOldSecurityAlgorithms = pSecurityAlgorithms;
+      if (null != pOldSecurityAlgorithms)
       {
-        local.Dispose();
+        pOldSecurityAlgorithms.Dispose();
       }
       pSecurityAlgorithms = pNewSecurityAlgorithms;
 

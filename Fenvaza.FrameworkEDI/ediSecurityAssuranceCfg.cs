@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityAssuranceCfg Set(ref ediSecurityAssuranceCfg pSecurityAssuranceCfg, ediSecurityAssuranceCfg pNewSecurityAssuranceCfg)
     {
-      ediSecurityAssuranceCfg local = pSecurityAssuranceCfg;
-      if (null != local)
+      ediSecurityAssuranceCfg pOldSecurityAssuranceCfg = pSecurityAssuranceCfg;
+      if (null != pOldSecurityAssuranceCfg)
       {
-        local.Dispose();
+        pOldSecurityAssuranceCfg.Dispose();
       }
       pSecurityAssuranceCfg = pNewSecurityAssuranceCfg;
 

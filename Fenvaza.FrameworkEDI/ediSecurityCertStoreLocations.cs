@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityCertStoreLocations Set(ref ediSecurityCertStoreLocations pSecurityCertStoreLocations, ediSecurityCertStoreLocations pNewSecurityCertStoreLocations)
     {
-      ediSecurityCertStoreLocations local = pSecurityCertStoreLocations;
-      if (null != local)
+      ediSecurityCertStoreLocations pOldSecurityCertStoreLocations = pSecurityCertStoreLocations;
+      if (null != pOldSecurityCertStoreLocations)
       {
-        local.Dispose();
+        pOldSecurityCertStoreLocations.Dispose();
       }
       pSecurityCertStoreLocations = pNewSecurityCertStoreLocations;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityCertificate Set(ref ediSecurityCertificate pSecurityCertificate, ediSecurityCertificate pNewSecurityCertificate)
     {
-      ediSecurityCertificate local = pSecurityCertificate;
-      if (null != local)
+      ediSecurityCertificate pOldSecurityCertificate = pSecurityCertificate;
+      if (null != pOldSecurityCertificate)
       {
-        local.Dispose();
+        pOldSecurityCertificate.Dispose();
       }
       pSecurityCertificate = pNewSecurityCertificate;
 

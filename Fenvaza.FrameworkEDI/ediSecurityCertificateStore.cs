@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityCertificateStore Set(ref ediSecurityCertificateStore pSecurityCertificateStore, ediSecurityCertificateStore pNewSecurityCertificateStore)
     {
-      ediSecurityCertificateStore local = pSecurityCertificateStore;
-      if (null != local)
+      ediSecurityCertificateStore pOldSecurityCertificateStore = pSecurityCertificateStore;
+      if (null != pOldSecurityCertificateStore)
       {
-        local.Dispose();
+        pOldSecurityCertificateStore.Dispose();
       }
       pSecurityCertificateStore = pNewSecurityCertificateStore;
 

@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityCertificateStores Set(ref ediSecurityCertificateStores pSecurityCertificateStores, ediSecurityCertificateStores pNewSecurityCertificateStores)
     {
-      ediSecurityCertificateStores local = pSecurityCertificateStores;
-      if (null != local)
+      ediSecurityCertificateStores pOldSecurityCertificateStores = pSecurityCertificateStores;
+      if (null != pOldSecurityCertificateStores)
       {
-        local.Dispose();
+        pOldSecurityCertificateStores.Dispose();
       }
       pSecurityCertificateStores = pNewSecurityCertificateStores;
 

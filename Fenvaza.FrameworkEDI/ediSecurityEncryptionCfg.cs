@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityEncryptionCfg Set(ref ediSecurityEncryptionCfg pSecurityEncryptionCfg, ediSecurityEncryptionCfg pNewSecurityEncryptionCfg)
     {
-      ediSecurityEncryptionCfg local = pSecurityEncryptionCfg;
-      if (null != local)
+      ediSecurityEncryptionCfg pOldSecurityEncryptionCfg = pSecurityEncryptionCfg;
+      if (null != pOldSecurityEncryptionCfg)
       {
-        local.Dispose();
+        pOldSecurityEncryptionCfg.Dispose();
       }
       pSecurityEncryptionCfg = pNewSecurityEncryptionCfg;
 

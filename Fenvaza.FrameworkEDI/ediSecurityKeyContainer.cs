@@ -19,10 +19,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityKeyContainer Set(ref ediSecurityKeyContainer pSecurityKeyContainer, ediSecurityKeyContainer pNewSecurityKeyContainer)
     {
-      ediSecurityKeyContainer local = pSecurityKeyContainer;
-      if (null != local)
+      ediSecurityKeyContainer pOldSecurityKeyContainer = pSecurityKeyContainer;
+      if (null != pOldSecurityKeyContainer)
       {
-        local.Dispose();
+        pOldSecurityKeyContainer.Dispose();
       }
       pSecurityKeyContainer = pNewSecurityKeyContainer;
 

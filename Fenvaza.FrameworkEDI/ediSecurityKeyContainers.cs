@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityKeyContainers Set(ref ediSecurityKeyContainers pSecurityKeyContainers, ediSecurityKeyContainers pNewSecurityKeyContainers)
     {
-      ediSecurityKeyContainers local = pSecurityKeyContainers;
-      if (null != local)
+      ediSecurityKeyContainers pOldSecurityKeyContainers = pSecurityKeyContainers;
+      if (null != pOldSecurityKeyContainers)
       {
-        local.Dispose();
+        pOldSecurityKeyContainers.Dispose();
       }
       pSecurityKeyContainers = pNewSecurityKeyContainers;
 

@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityServiceProvider Set(ref ediSecurityServiceProvider pSecurityServiceProvider, ediSecurityServiceProvider pNewSecurityServiceProvider)
     {
-      ediSecurityServiceProvider local = pSecurityServiceProvider;
-      if (null != local)
+      ediSecurityServiceProvider pOldSecurityServiceProvider = pSecurityServiceProvider;
+      if (null != pOldSecurityServiceProvider)
       {
-        local.Dispose();
+        pOldSecurityServiceProvider.Dispose();
       }
       pSecurityServiceProvider = pNewSecurityServiceProvider;
 

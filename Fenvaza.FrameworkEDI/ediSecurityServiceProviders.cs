@@ -20,10 +20,10 @@ namespace Fenvaza.FrameworkEDI
 
     public static ediSecurityServiceProviders Set(ref ediSecurityServiceProviders pSecurityServiceProviders, ediSecurityServiceProviders pNewSecurityServiceProviders)
     {
-      ediSecurityServiceProviders local = pSecurityServiceProviders;
-      if (null != local)
+      ediSecurityServiceProviders pOldSecurityServiceProviders = pSecurityServiceProviders;
+      if (null != pOldSecurityServiceProviders)
       {
-        local.Dispose();
+        pOldSecurityServiceProviders.Dispose();
       }
       pSecurityServiceProviders = pNewSecurityServiceProviders;
 
