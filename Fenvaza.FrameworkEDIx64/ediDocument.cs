@@ -47,7 +47,7 @@ namespace Fenvaza.FrameworkEDIx64
         private void setCompositeTerminator(string sNewValue) { m_sCompositeTerminator = sNewValue; }
         private string getDecimalNotation() { return m_sDecimalNotation; }
         private void setDecimalNotation(string sNewValue) { m_sDecimalNotation = sNewValue; }
-        // No member of this surface loads content into a document.
+        // Nothing in this library loads content into a document.
         private int getFileSize() { return 0; }
         private ediInterchange getFirstInterchange() { return null; }
         private ediInterconnectMailbag getFirstInterconnectMailbag() { return null; }

@@ -5,7 +5,7 @@ namespace Fenvaza.FrameworkEDIx64
 {
     public partial class ediFile {
         #region Handcrafted - Property Get/Set To Support This Classes Properties
-        // Nothing in this surface attaches a file: its read-outs are empty.
+        // Nothing in this library attaches a file: its read-outs are empty.
         private int getFileSize() { return 0; }
         private string getFileName() { return ""; }
         private string getPath() { return ""; }

@@ -31,7 +31,7 @@ namespace Fenvaza.FrameworkEDIx64
         private int getTransactionsetCount() { return m_aTransactionSets.Count; }
         private int getMessageCount() { return getTransactionsetCount(); }
         private ediTransactionSet getFirstTransactionSet() { return m_aTransactionSets.Count > 0 ? m_aTransactionSets[0] : null; }
-        // This surface creates no groups.
+        // Nothing in this library creates groups.
         private int getGroupCount() { return 0; }
         private ediGroup getFirstGroup() { return null; }
         #endregion
