@@ -296,7 +296,7 @@ namespace Fenvaza.FrameworkEDI
                     do
                     {
                         char ch = buffer[(int)nLength - 1];
-                        if (ch > 32 && ch != '.')
+                        if (ch > ' ' && ch != '.')
                         {
                             break;
                         }
